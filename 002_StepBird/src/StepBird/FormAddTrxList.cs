@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
-using StepBird.Model;
 using StepBird.Properties;
 
 namespace StepBird

@@ -1,11 +1,10 @@
-using StepBird.Classes;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
 using System.Text;
 using System.Windows.Forms;
-using static StepBird.HlcConst;
+using static HlcConst;
 
 namespace StepBird
 {

@@ -312,7 +312,6 @@ namespace StepBird {
                     spanMode,               //スパン
                     strFilter,              //文字列検索
                     linkIdOr0,              //リンクで紐づくID
-                    targetDate,
                     dateMonthFrom,
                     dateMonthTo,
                     strDateStr,             //日付(Fromのみ)
@@ -1106,7 +1105,7 @@ namespace StepBird {
                 = dbMng.getHlcTrxList(
                     HlcConst.ACT_TYPE_CODE_ALL, HlcConst.ACT_SUB_TYPE_CODE_ALL, HlcConst.HLC_TYPE_CODE_TASK, HlcConst.HLC_SUB_TYPE_CODE_ALL
                     , HlcConst.PRG_STS_CD_ALL , 1                                     //日
-                    , "", mianId, ""                                        //フィルターなし、目標あり
+                    , "", mianId                                            //フィルターなし、目標あり
                     , "", "", "", ""                                        //日付指定なし
                     , HlcConst.HLC_ID_LINK_ALL, 0);
 

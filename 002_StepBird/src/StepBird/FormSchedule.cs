@@ -9,7 +9,7 @@ using System.Linq;
 
 namespace StepBird
 {
-    public partial class FormSuggest : Form, TrxEditIf
+    public partial class FormSchedule : Form, TrxEditIf
     {
         DateTime dt = DateTime.Now.ToLocalTime();
         private DbMng dbMng;
@@ -22,7 +22,7 @@ namespace StepBird
         /// 親画面から呼ばれた場合のコンストラクタ
         /// </summary>
         /// <param name="formFusenList"></param>
-        public FormSuggest(FormFusenList formFusenList, DbMng dbMng, DataTable dataTable)
+        public FormSchedule(FormFusenList formFusenList, DbMng dbMng, DataTable dataTable)
         {
             InitializeComponent();
             setNameToResouces();

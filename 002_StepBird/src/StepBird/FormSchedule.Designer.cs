@@ -1,6 +1,6 @@
 namespace StepBird
 {
-    partial class FormSuggest
+    partial class FormSchedule
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -207,7 +207,7 @@ namespace StepBird
             this.TITLE.ReadOnly = true;
             this.TITLE.Width = 2000;
             // 
-            // FormSuggest
+            // FormSchedule
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
