@@ -28,9 +28,18 @@ public class DbMng
         // The path is relative, so the database file is resolved against the process's current
         // directory, not the executable's folder.
         setScsBuilder();
+        // sb.db が無い場合は、プログラムと同じフォルダの sb.sql でテーブルを作成する
+        bool isNewDb = !System.IO.File.Exists("sb.db");
 
         sqlConnection = new SQLiteConnection(connectionString);
         sqlConnection.Open();
+        if (isNewDb)
+        {
+            SQLiteCommand cmd = sqlConnection.CreateCommand();
+            cmd.CommandText = System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sb.sql"));
+            cmd.ExecuteNonQuery();
+            cmd.Dispose();
+        }
     }
 
     /// <summary>
@@ -1379,13 +1388,13 @@ public class DbMng
             cmd.CommandText = sbSql.ToString();
 
             // MAX over the table gives a single row, and its value is copied out as the highest
-            // ID.
+            // ID. On an empty table the value is NULL and 0 is returned.
             using (dataReader = cmd.ExecuteReader())
             {
                 // アクティビティ
                 while (dataReader.Read())
                 {
-                    maxId = dataReader.GetInt32(0);
+                    setValueInt(out maxId, dataReader.GetValue(0));
                 }
             }
         }
@@ -1487,7 +1496,7 @@ public class DbMng
         cmd.Parameters.Add(":parentId", DbType.Int32).Value = parentId;
         // Links are always created at level 5, which puts them above the LVL > 0 filter used by
         // every read.
-        cmd.Parameters.Add(":Lvl", DbType.Int32).Value = 5;
+        cmd.Parameters.Add(":lvl", DbType.Int32).Value = 5;
         cmd.Parameters.Add(":insertDate", DbType.String).Value = dt;
         cmd.Parameters.Add(":updateDate", DbType.String).Value = dt;
 
@@ -1843,8 +1852,7 @@ public class DbMng
 
         cmd.CommandText = sb.ToString();
         cmd.Parameters.Add("id", DbType.Int32).Value = id;
-        // SQLite matches parameter names without regard to case, so "ParentId" binds :parentId.
-        cmd.Parameters.Add("ParentId", DbType.Int32).Value = parentId;
+        cmd.Parameters.Add("parentId", DbType.Int32).Value = parentId;
 
         result = cmd.ExecuteNonQuery();
         cmd.Dispose();
@@ -2380,7 +2388,7 @@ public class DbMng
                 // ファイル情報マスタ
                 while (dataReader.Read())
                 {
-                    maxId = dataReader.GetInt32(0);
+                    setValueInt(out maxId, dataReader.GetValue(0));
                 }
             }
         }

@@ -41,6 +41,10 @@ class DirMng
         dirPassLog = config.getdefaultItem("task_dir_log");
         dirPassWait = config.getdefaultItem("task_dir_wait");
         dirPassInfo = config.getdefaultItem("task_dir_info");
+        // 取組・情報・ログフォルダが無ければ作成する
+        Directory.CreateDirectory(dirPassDo);
+        Directory.CreateDirectory(dirPassInfo);
+        Directory.CreateDirectory(dirPassLog);
     }
 
     /// <summary>

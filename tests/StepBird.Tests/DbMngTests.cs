@@ -1,0 +1,43 @@
+using Xunit;
+
+namespace StepBird.Tests
+{
+    public class DbMngTests : TestDb
+    {
+        private int insertMaster(int hlcTypeCode, string title)
+        {
+            HlcMainVO vo = new HlcMainVO { HLC_TYPE_CODE = hlcTypeCode, LVL = 3, TITLE = title, TAG = "", COMMENT = "", DO_DATE = "" };
+            dbMng.insertHlcMain(vo);
+            return dbMng.getLatestTableTrx("HLC_MAIN");
+        }
+
+        [Fact]
+        public void MasterLinkIsStoredAndRead()
+        {
+            int linkId = insertMaster(HlcConst.HLC_TYPE_CODE_LINK, "group");
+            int masterId = insertMaster(HlcConst.HLC_TYPE_CODE_TASK, "master");
+            // FormMasterEdit のリンクボタンと同じ順
+            dbMng.deleteLink(masterId.ToString(), linkId.ToString());
+            Assert.Equal(1, dbMng.insertLink(masterId.ToString(), linkId.ToString()));
+            HlcMainVO parent = Assert.Single(dbMng.getLinkHlcMainVOList(masterId));
+            Assert.Equal("group", parent.TITLE);
+        }
+
+        [Fact]
+        public void TrxUnlinkDeletesTheLink()
+        {
+            dbMng.insertTrxLink("5", "1");
+            dbMng.insertTrxLink("6", "1");
+            Assert.Equal(1, dbMng.deleteTrxLink("5", "1"));
+            Assert.Equal(0, dbMng.deleteTrxLink("5", "1"));
+            Assert.Equal(1, dbMng.deleteTrxLink("6", "1"));
+        }
+
+        [Fact]
+        public void MaxIdOfEmptyTableIsZero()
+        {
+            Assert.Equal(0, dbMng.getFileInfoIdMax());
+            Assert.Equal(1, dbMng.getHlcMainIdMax());
+        }
+    }
+}
