@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -20,6 +21,18 @@ namespace StepBird.Tests
             Directory.CreateDirectory(workDir);
             Directory.SetCurrentDirectory(workDir);
             dbMng.EstablishConnection();
+        }
+
+        /// <summary>非公開フィールドを読む</summary>
+        protected static T field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        /// <summary>非公開メソッド（イベントハンドラ等）を呼ぶ</summary>
+        protected static object invoke(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
         }
 
         public void Dispose()
