@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Text;
+using System.Text.RegularExpressions;
 
 //マイアプリブリッジIF
 namespace MailAppBridgeIf
@@ -32,11 +33,28 @@ namespace MailAppBridgeIf
             {
                 if (root.ChildNodes[i].Name.Replace("\"", "").Equals("entry"))
                 {
-                    String entryID="";
+                    XmlNode entry = root.ChildNodes[i];
+                    //リンクのmessage_idが受信箱URLで開くメールID
+                    String entryID = Regex.Match(entry["link"].Attributes["href"].Value, "message_id=([^&]+)").Groups[1].Value;
+
+                    //宛先はcontributorを並べる（フィードにCCの区別はない）
+                    List<String> toList = new List<string>();
+                    foreach (XmlNode contributor in ((XmlElement)entry).GetElementsByTagName("contributor"))
+                    {
+                        toList.Add(contributor["email"].InnerText);
+                    }
 
                     Dictionary<String, String> tmpMailInfo = new Dictionary<string, string>();
 
                     tmpMailInfo.Add("EntryID", entryID);
+                    tmpMailInfo.Add("Subject", entry["title"].InnerText);
+                    tmpMailInfo.Add("Body", entry["summary"].InnerText);
+                    //受信日時はローカル時刻で現在のカルチャの書式
+                    tmpMailInfo.Add("ReceivedTime", DateTime.Parse(entry["issued"].InnerText).ToString());
+                    tmpMailInfo.Add("SenderName", entry["author"]["name"].InnerText);
+                    tmpMailInfo.Add("SenderEmailAddress", entry["author"]["email"].InnerText);
+                    tmpMailInfo.Add("To", String.Join("; ", toList));
+                    tmpMailInfo.Add("CC", "");
                     resultMap.Add(entryID, tmpMailInfo);
                 }
             }

@@ -36,6 +36,7 @@ namespace StepBird
             this.comboBoxTrxLink = new System.Windows.Forms.ComboBox();
             this.checkBoxTrxLink = new System.Windows.Forms.CheckBox();
             this.buttonMasterEdit = new System.Windows.Forms.Button();
+            this.buttonSetMail = new System.Windows.Forms.Button();
             this.checkBoxApplyTemp = new System.Windows.Forms.CheckBox();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewMap)).BeginInit();
             this.SuspendLayout();
@@ -263,6 +264,17 @@ namespace StepBird
             this.buttonMasterEdit.UseVisualStyleBackColor = true;
             this.buttonMasterEdit.Click += new System.EventHandler(this.buttonMasterEdit_Click);
             // 
+            // buttonSetMail
+            // 
+            this.buttonSetMail.Location = new System.Drawing.Point(674, 64);
+            this.buttonSetMail.Name = "buttonSetMail";
+            this.buttonSetMail.Size = new System.Drawing.Size(150, 31);
+            this.buttonSetMail.TabIndex = 10;
+            this.buttonSetMail.TabStop = false;
+            this.buttonSetMail.Text = "Set Mail Template";
+            this.buttonSetMail.UseVisualStyleBackColor = true;
+            this.buttonSetMail.Click += new System.EventHandler(this.buttonSetMail_Click);
+            // 
             // checkBoxApplyTemp
             // 
             this.checkBoxApplyTemp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
@@ -286,6 +298,7 @@ namespace StepBird
             this.ClientSize = new System.Drawing.Size(1282, 753);
             this.Controls.Add(this.checkBoxApplyTemp);
             this.Controls.Add(this.buttonMasterEdit);
+            this.Controls.Add(this.buttonSetMail);
             this.Controls.Add(this.checkBoxTrxLink);
             this.Controls.Add(this.comboBoxTrxLink);
             this.Controls.Add(this.checkBoxContainLink);
@@ -314,6 +327,7 @@ namespace StepBird
         private System.Windows.Forms.ComboBox comboBoxTrxLink;
         private System.Windows.Forms.CheckBox checkBoxTrxLink;
         private System.Windows.Forms.Button buttonMasterEdit;
+        private System.Windows.Forms.Button buttonSetMail;
         private System.Windows.Forms.DataGridViewCheckBoxColumn isCh;
         private System.Windows.Forms.DataGridViewTextBoxColumn ID;
         private System.Windows.Forms.DataGridViewTextBoxColumn TYPE;

@@ -53,6 +53,7 @@ namespace StepBird
             this.checkBoxTrxLink.Text = Resources.TRX_LINK_CONTAIN;
             this.checkBoxApplyTemp.Text = Resources.APPLY_TEMP;
             this.buttonMasterEdit.Text = Resources.FORM_TITLE_MASTER_EDIT;
+            this.buttonSetMail.Text = Resources.SET_MAIL_TEMP;
             this.buttonAddTrx.Text = Resources.TRX_ADD;
             // If a column is renamed in the designer, the name indexer returns null and this line
             // throws.

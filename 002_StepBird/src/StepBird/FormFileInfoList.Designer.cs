@@ -241,6 +241,7 @@ namespace StepBird
             this.checkBoxContainDir.TabIndex = 4;
             this.checkBoxContainDir.Text = "Contain DIR";
             this.checkBoxContainDir.UseVisualStyleBackColor = true;
+            this.checkBoxContainDir.CheckedChanged += new System.EventHandler(this.CheckBoxContainDone_CheckedChanged);
             // 
             // comboBoxType
             // 
@@ -251,6 +252,7 @@ namespace StepBird
             this.comboBoxType.Name = "comboBoxType";
             this.comboBoxType.Size = new System.Drawing.Size(118, 23);
             this.comboBoxType.TabIndex = 3;
+            this.comboBoxType.SelectedIndexChanged += new System.EventHandler(this.CheckBoxContainDone_CheckedChanged);
             // 
             // statusStrip1
             // 
@@ -292,6 +294,7 @@ namespace StepBird
             this.checkBoxContainTaskRelation.TabIndex = 182;
             this.checkBoxContainTaskRelation.Text = "Contain Task Relation";
             this.checkBoxContainTaskRelation.UseVisualStyleBackColor = true;
+            this.checkBoxContainTaskRelation.CheckedChanged += new System.EventHandler(this.CheckBoxContainDone_CheckedChanged);
             // 
             // FormFileInfoList
             // 

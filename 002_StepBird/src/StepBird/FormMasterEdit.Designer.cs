@@ -85,6 +85,7 @@ namespace StepBird {
             this.toolStripStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.buttonClose = new System.Windows.Forms.Button();
             this.buttonOpen = new System.Windows.Forms.Button();
+            this.buttonDir = new System.Windows.Forms.Button();
             this.buttonAdd = new System.Windows.Forms.Button();
             this.buttonUpdate = new System.Windows.Forms.Button();
             this.textBoxTgtDirSeach = new System.Windows.Forms.TextBox();
@@ -831,6 +832,17 @@ namespace StepBird {
             this.buttonOpen.UseVisualStyleBackColor = true;
             this.buttonOpen.Click += new System.EventHandler(this.buttonOpen_Click);
             // 
+            // buttonDir
+            // 
+            this.buttonDir.Location = new System.Drawing.Point(255, 108);
+            this.buttonDir.Margin = new System.Windows.Forms.Padding(4);
+            this.buttonDir.Name = "buttonDir";
+            this.buttonDir.Size = new System.Drawing.Size(100, 30);
+            this.buttonDir.TabIndex = 191;
+            this.buttonDir.Text = "Open Content";
+            this.buttonDir.UseVisualStyleBackColor = true;
+            this.buttonDir.Click += new System.EventHandler(this.ButtonDir_Click);
+            // 
             // buttonAdd
             // 
             this.buttonAdd.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
@@ -867,6 +879,7 @@ namespace StepBird {
             this.textBoxTgtDirSeach.Name = "textBoxTgtDirSeach";
             this.textBoxTgtDirSeach.Size = new System.Drawing.Size(259, 26);
             this.textBoxTgtDirSeach.TabIndex = 159;
+            this.textBoxTgtDirSeach.TextChanged += new System.EventHandler(this.TextBoxTgtDirSeach_TextChanged);
             // 
             // buttonAddTrx
             // 
@@ -1155,6 +1168,7 @@ namespace StepBird {
             this.Controls.Add(this.buttonAddTrx);
             this.Controls.Add(this.buttonClose);
             this.Controls.Add(this.buttonOpen);
+            this.Controls.Add(this.buttonDir);
             this.Controls.Add(this.buttonAdd);
             this.Controls.Add(this.buttonUpdate);
             this.Controls.Add(this.textBoxTgtDirSeach);
@@ -1237,6 +1251,7 @@ namespace StepBird {
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel;
         private System.Windows.Forms.Button buttonClose;
         private System.Windows.Forms.Button buttonOpen;
+        private System.Windows.Forms.Button buttonDir;
         private System.Windows.Forms.Button buttonAdd;
         private System.Windows.Forms.Button buttonUpdate;
         private System.Windows.Forms.TextBox textBoxTgtDirSeach;

@@ -115,6 +115,7 @@ namespace StepBird {
             buttonDelete.Text = Properties.Resources.DELETE;
             buttonOpen.Text = Properties.Resources.TREE_OPEN;
             buttonClose.Text = Properties.Resources.TREE_CLOSE;
+            buttonDir.Text = Properties.Resources.CONTENT_OPEN;
             checkBoxContainLink.Text = Properties.Resources.LINK;
             buttonAddTrx.Text = Properties.Resources.ADD_TRX;
             checkBoxCloseDulbleClick.Text = Properties.Resources.WINDOW_CLOSE_DOUBLE_CLICK;
@@ -765,7 +766,7 @@ namespace StepBird {
         /// ボタン押下：ディレクトリをエクスプローラで開きます
         /// </summary>        
         private void ButtonDir_Click(object sender, EventArgs e) {
-            DirMng.openDir(dirId, this.dirTitle, true, false);
+            DirMng.openDir(hlcMainVO.ID, hlcMainVO.TITLE, true, false);
         }
 
         /// <summary>
