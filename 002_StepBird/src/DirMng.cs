@@ -71,7 +71,7 @@ class DirMng
         {
             // The "/e," switch opens Explorer with the folder tree pane. Start failures are logged
             // and not rethrown.
-            System.Diagnostics.Process.Start("EXPLORER.EXE", "/e, " + dir);
+            startProcess(dir, "EXPLORER.EXE", "/e, " + dir);
 
         }
         catch (Exception ex1)
@@ -93,11 +93,29 @@ class DirMng
         {
             // Start hands the path to the shell, so a URL opens in the default browser and a file
             // opens in its associated application.
-            System.Diagnostics.Process.Start(fullPathFile);
+            startProcess(fullPathFile);
         }
         catch (Exception ex1)
         {
             Console.WriteLine(ex1.Message);
+        }
+    }
+
+    /// <summary>
+    /// ファイル・フォルダ・URLを開く（Windows 以外は xdg-open に渡す）
+    /// </summary>
+    /// <param name="target">開く対象</param>
+    /// <param name="winFileName">Windows で起動するプログラム（省略時は対象をそのまま開く）</param>
+    /// <param name="winArguments">Windows で起動するプログラムの引数</param>
+    public static void startProcess(string target, string winFileName = null, string winArguments = "")
+    {
+        if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+        {
+            System.Diagnostics.Process.Start(winFileName ?? target, winArguments);
+        }
+        else
+        {
+            System.Diagnostics.Process.Start("xdg-open", "\"" + target + "\"");
         }
     }
 
@@ -169,7 +187,7 @@ class DirMng
                     {
                         // When CreateDirectory fails the message is only written to the console,
                         // and the unverified path is still returned to the caller.
-                        dir = parOutputDir + "\\" + string.Format(FORMAT_ID, id) + "_" + title;
+                        dir = parOutputDir + Path.DirectorySeparatorChar + string.Format(FORMAT_ID, id) + "_" + title;
                         System.IO.Directory.CreateDirectory(dir);
                     }
                     catch (Exception ex1)
@@ -194,7 +212,7 @@ class DirMng
     {
         // This only builds the name from the Do or Info root and never checks whether the folder
         // exists.
-        string fileNme = getDirName(isInfo) + "\\" + string.Format(FORMAT_ID, id) + "_" + title;
+        string fileNme = getDirName(isInfo) + Path.DirectorySeparatorChar + string.Format(FORMAT_ID, id) + "_" + title;
         return fileNme;
     }
 
@@ -508,7 +526,7 @@ class DirMng
         {
             // 対象ディレクトリのタスク取組ファイル
             filePath = getDirPass(fileInfoVO.DIR_ID, path, true, false);
-            filePath = filePath + "\\" + fileInfoVO.FILE_NAME;
+            filePath = filePath + Path.DirectorySeparatorChar + fileInfoVO.FILE_NAME;
         }
         else if ((int)FileInfoVO.DIR_TYPE.SELECTED_DIR == fileInfoVO.DIR_TYPE_CODE)
         {
@@ -544,7 +562,7 @@ class DirMng
         {
             // 対象ディレクトリのタスク取組ファイル
             fullPathFile = getDirPass(fileInfoVO.DIR_ID, path, true,false);
-            fullPathFile = fullPathFile + "\\" + fileInfoVO.FILE_NAME;
+            fullPathFile = fullPathFile + Path.DirectorySeparatorChar + fileInfoVO.FILE_NAME;
         }
         else if ((int)FileInfoVO.DIR_TYPE.SELECTED_DIR == fileInfoVO.DIR_TYPE_CODE)
         {
@@ -705,7 +723,7 @@ class DirMng
             string fileNme = System.IO.Path.GetFileNameWithoutExtension(movefileFullPath);
             string extension = System.IO.Path.GetExtension(movefileFullPath);
 
-            string toFileFullPath = toDirPass + "\\" + fileNme + extension;
+            string toFileFullPath = toDirPass + Path.DirectorySeparatorChar + fileNme + extension;
             int i = 1;
             // A clash adds "_1", "_2" and so on until the name is free, so "a.txt" can become
             // "a_2.txt". Sources keep their extension, and nothing is overwritten.
@@ -713,7 +731,7 @@ class DirMng
             {
                 if (System.IO.File.Exists(toFileFullPath))
                 {
-                    toFileFullPath = toDirPass + "\\" + fileNme + "_" + i.ToString() + extension;
+                    toFileFullPath = toDirPass + Path.DirectorySeparatorChar + fileNme + "_" + i.ToString() + extension;
                     i++;
                 }
                 else
@@ -734,7 +752,7 @@ class DirMng
         }
     }
     /// <summary>
-    /// Turns CRLF-separated lines into FileInfoVOs. A line is only kept as the display name of the
+    /// Turns CRLF- or LF-separated lines into FileInfoVOs. A line is only kept as the display name of the
     /// next entry when createFileInfoVO returns -1, which it never does, so every non-empty line
     /// becomes an entry.
     /// </summary>
@@ -742,9 +760,8 @@ class DirMng
     {
         List<FileInfoVO> dirVOList = new List<FileInfoVO>();
 
-        string[] splits = { "\r\n" };
-        // Only CRLF splits lines. With LF-only text the whole input becomes one entry, and a null
-        // template throws.
+        string[] splits = { "\r\n", "\n" };
+        // A null template throws.
         List<string> lineList = templateComment.Split(splits, System.StringSplitOptions.None).ToList();
         string bufName = "";
         foreach (string line in lineList)

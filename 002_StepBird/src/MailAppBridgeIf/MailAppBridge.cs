@@ -75,7 +75,7 @@ namespace MailAppBridgeIf
 
                 // On .NET Framework, Process.Start with a URL opens it in the default browser
                 // through the shell.
-                System.Diagnostics.Process.Start(gmailCompseURL + message);
+                DirMng.startProcess(gmailCompseURL + message);
                 DateTime now = DateTime.Now.ToLocalTime();
                 StringBuilder buf = new StringBuilder();
                 // The result reads "MAIL_TITLE=<title> <yyyy-MM-dd HH:mm:ss>", then a line break,
@@ -101,7 +101,7 @@ namespace MailAppBridgeIf
                 // A null or empty id opens nothing and returns "".
                 if (!string.IsNullOrEmpty(mailID))
                 {
-                    System.Diagnostics.Process.Start(gmailDspTask + mailID);
+                    DirMng.startProcess(gmailDspTask + mailID);
                 }
             }
             catch (Exception e)

@@ -801,7 +801,7 @@ namespace StepBird {
         private void helpToolStripMenuItem_Click(object sender, EventArgs e) {
             // The path is relative, so it resolves against the working directory, and the file
             // opens with the program associated with its type.
-            Process.Start("readome.md");
+            DirMng.startProcess("readome.md");
         }
 
         bool isNowUpdateInfo = false;

@@ -1141,7 +1141,7 @@ namespace StepBird {
         /// </summary>
         private void richTextBoxMarkDownComment_LinkClicked(object sender, LinkClickedEventArgs e) {
             //外部リンク解釈
-            System.Diagnostics.Process.Start(e.LinkText);
+            DirMng.startProcess(e.LinkText);
         }
 
         /// <summary>

@@ -412,7 +412,7 @@ namespace StepBird
                         try
                         {
                             // Any failure to start the path is ignored, and no message is shown.
-                            System.Diagnostics.Process.Start(sitmpleTaskPath);
+                            DirMng.startProcess(sitmpleTaskPath);
                         }
                         catch (Exception)
                         {

@@ -18,12 +18,12 @@ namespace StepBird {
             // only.
             DateTime baseDateTime = DateTime.Today.Date;
             baseDateTime = baseDateTime.AddHours(9);
-            textBoxPlanDate.Text = baseDateTime.ToString("yyyy-MM-dd");
-            textBoxDoDate.Text = baseDateTime.ToString("yyyy-MM-dd");
+            HlcCommon.setDateTimePickerText(textBoxPlanDate, baseDateTime.ToString("yyyy-MM-dd"));
+            HlcCommon.setDateTimePickerText(textBoxDoDate, baseDateTime.ToString("yyyy-MM-dd"));
             LabelId.Text = hlcTrxVO.ID.ToString();
             comboBoxHeadlineDispLevel.SelectedIndex = 1; // デフォルトは2を選択
             comboBoxHeadlineMasterDispLevel.SelectedIndex = 1; // デフォルトは2を選択
-            numericUpDownParentId.Text = hlcTrxVO.PARENT_ID.ToString();
+            numericUpDownParentId.Value = hlcTrxVO.PARENT_ID;
             HlcCommon.setDsToListBox(dbMng.getHlcType(true), comboBoxType, "HLC_TYPE_CODE", "HLC_TYPE_NM", hlcTrxVO.HLC_TYPE_CODE.ToString());
             HlcCommon.setDsToListBox(dbMng.getPrgSts(true), comboBoxPrgSts, "PRG_STS_CODE", "PRG_STS_NM", hlcTrxVO.PRG_STS_CODE.ToString());
 
@@ -56,10 +56,10 @@ namespace StepBird {
             textBoxCommentLog.Text = hlcTrxVO.COUNTER_PLAN;
 
             if (!string.IsNullOrEmpty(hlcTrxVO.PLAN_DT)) {
-                textBoxPlanDate.Text = hlcTrxVO.PLAN_DT;
+                HlcCommon.setDateTimePickerText(textBoxPlanDate, hlcTrxVO.PLAN_DT);
             }
             if (!string.IsNullOrEmpty(hlcTrxVO.DO_DT)) {
-                textBoxDoDate.Text = hlcTrxVO.DO_DT;
+                HlcCommon.setDateTimePickerText(textBoxDoDate, hlcTrxVO.DO_DT);
             }
             // This runs after the stored dates are applied, so a box is enabled only when the
             // record has that date.
@@ -680,7 +680,7 @@ namespace StepBird {
                     if ("PATH".Equals(taskType)) {
                         string contentPath = dataGridViewSimpleTask2.Rows[rowIdx].Cells["SIMPLE_TASK_CONTENT_PATH"].Value.ToString();
                         try {
-                            Process.Start(contentPath);
+                            DirMng.startProcess(contentPath);
                         }catch(Exception) { }
                     }
                 }

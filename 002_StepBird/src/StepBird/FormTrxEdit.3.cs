@@ -591,7 +591,7 @@ namespace StepBird
                     // becomes the title and the rest the comment.
                     if (e.Shift)
                     {
-                        string clip = Clipboard.GetText();
+                        string clip = Clipboard.GetText().Replace("\r\n", "\n").Replace("\n", "\r\n");
                         string[] separatingStrings = { "\r\n" };
                         // Split always returns at least one element, so an empty clipboard gives a
                         // single empty title and no comment.
@@ -768,7 +768,7 @@ namespace StepBird
         private void richTextBoxMarkDownComment_LinkClicked(object sender, LinkClickedEventArgs e)
         {
             // The link text is handed to the shell, which opens it with its default handler.
-            Process.Start(e.LinkText);
+            DirMng.startProcess(e.LinkText);
         }
 
         /// <summary>
@@ -776,7 +776,7 @@ namespace StepBird
         /// </summary>
         private void richTextBoxMarkDownMasterComment_LinkClicked(object sender, LinkClickedEventArgs e)
         {
-            Process.Start(e.LinkText);
+            DirMng.startProcess(e.LinkText);
         }
 
         /// <summary>

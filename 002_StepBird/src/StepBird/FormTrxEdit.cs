@@ -511,7 +511,7 @@ namespace StepBird
                 // data\a.txt, the copied text is C:\App\data\a.txt.
                 if (!filePath.Contains(dirPath))
                 {
-                    copyPath = dirPath + "\\" + filePath;
+                    copyPath = dirPath + Path.DirectorySeparatorChar + filePath;
                 }
                 Clipboard.SetText(copyPath);
                 // The message reads: the file path was copied to the clipboard.

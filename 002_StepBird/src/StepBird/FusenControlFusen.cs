@@ -102,7 +102,7 @@ namespace StepBird
             // can be written back once without being edited.
             textBoxTitle.Text = hlcTrxVO.TITLE;
             textBoxComment.Text = hlcTrxVO.ACT_COMMENT;
-            textBoxPlanDate.Text = hlcTrxVO.DO_DT;
+            HlcCommon.setDateTimePickerText(textBoxPlanDate, hlcTrxVO.DO_DT);
 
             // 予定日までの残り時間の表示
             setPlanDateEndDist();

@@ -310,8 +310,26 @@ namespace StepBird
             if (!string.IsNullOrEmpty(selectValue))
             {
                 // SelectedValue is compared with the ValueMember column values, so selectValue
-                // must match that column's type and text.
-                comboBox.SelectedValue = selectValue;
+                // is converted to that column's type.
+                comboBox.SelectedValue = Convert.ChangeType(selectValue, ds.Columns[itemCode].DataType);
+            }
+        }
+
+        /// <summary>
+        /// 日付文字列を日付入力欄に設定する
+        /// </summary>
+        /// <param name="dateTimePicker">日付入力欄</param>
+        /// <param name="dateStr">日付文字列（空の場合は現在日時）</param>
+        public static void setDateTimePickerText(DateTimePicker dateTimePicker, string dateStr)
+        {
+            // Mono の Text は表示書式の文字列しか読めないため、.NET と同じく日付として解釈して設定する
+            if (string.IsNullOrEmpty(dateStr))
+            {
+                dateTimePicker.Text = dateStr;
+            }
+            else
+            {
+                dateTimePicker.Value = DateTime.Parse(dateStr);
             }
         }
 
@@ -367,8 +385,8 @@ namespace StepBird
                 templateDic.Add("[DW]", HlcConst.dayOfWeekNameList[(int)dateTime.DayOfWeek]);
             }
             //入力値
-            string[] rowWord = { "\r\n" };
-            // The text is split on CRLF only. Text that uses lone LF line breaks stays one line.
+            string[] rowWord = { "\r\n", "\n" };
+            // The text is split on CRLF or a lone LF (Enter typed on Mono).
             List<string> enableRowList = templateComment.Split(rowWord, StringSplitOptions.None).ToList();
             string regParam = "";
             foreach (string rtLine in enableRowList)
@@ -513,7 +531,7 @@ namespace StepBird
         public static List<SimpleTaskVO> getSimpleTaskTitleList(string commentText, List<string> searchCodeList, int lvl)
         {
             List<SimpleTaskVO> simpleTaskList = new List<SimpleTaskVO>();
-            string[] rowWord = { "\r\n" };
+            string[] rowWord = { "\r\n", "\n" };
             List<string> rowList = commentText.Split(rowWord, StringSplitOptions.None).ToList();
             SimpleTaskVO simpleTaskVO = new SimpleTaskVO();
             int lineCount =  1;
@@ -563,7 +581,7 @@ namespace StepBird
         public static Dictionary<int, SimpleTaskVO> getSimpleTaskList(string commentText, List<string> searchCodeList)
         {
             Dictionary<int, SimpleTaskVO> simpleTaskList = new Dictionary<int, SimpleTaskVO>();
-            string[] rowWord = { "\r\n" };
+            string[] rowWord = { "\r\n", "\n" };
             List<string> rowList = commentText.Split(rowWord, StringSplitOptions.None).ToList();
             SimpleTaskVO simpleTaskVO = new SimpleTaskVO();
             // taskFlg counts lines since the current task header: 0 means no open task, 1 means
@@ -730,7 +748,7 @@ namespace StepBird
             markDownList.Items.Clear();
             markDownList.BeginUpdate();
 
-            string[] rowWord = { "\r\n" };
+            string[] rowWord = { "\r\n", "\n" };
 
             List<string> rowList = commentText.Split(rowWord, StringSplitOptions.None).ToList();
 
@@ -755,6 +773,7 @@ namespace StepBird
             int strCount = 0;
 
             Font oldFont = richTextBoxMarkDownComment.SelectionFont;
+            // 設定したフォントは破棄しない（Mono の RichTextBox は複製せずに参照し続ける）
             Font font = new Font(oldFont.FontFamily, previewFontSize, oldFont.Style | FontStyle.Regular);
             foreach (string rowStr in rowList)
             {
@@ -858,7 +877,6 @@ namespace StepBird
 
                     richTextBoxMarkDownComment.SelectionFont = font;
                     richTextBoxMarkDownComment.SelectedText = bufStr + "\r\n";
-                    font.Dispose();
                 }
                 else
                 {
@@ -882,7 +900,6 @@ namespace StepBird
                         richTextBoxMarkDownComment.SelectionColor = Color.White;
                         richTextBoxMarkDownComment.SelectionBackColor = Color.Black;
                         richTextBoxMarkDownComment.SelectedText = title + "\r\n";
-                        font.Dispose();
                     }
                     else
                     {
@@ -890,7 +907,6 @@ namespace StepBird
                         richTextBoxMarkDownComment.SelectionFont = font;
                         richTextBoxMarkDownComment.SelectionColor = Color.White;
                         richTextBoxMarkDownComment.SelectedText = bufStr + "\r\n";
-                        font.Dispose();
                     }
                 }
             }
@@ -927,15 +943,15 @@ namespace StepBird
         /// <returns>設定判定</returns>
         public static bool getListRowSelect(TextBox commentTextBox, int lineCount)
         {
-            // The line count is 1-based. TextBox lines are counted as length plus 2 for CRLF,
-            // while RichTextBox below uses plus 1 because its Text separates lines with LF only.
+            // The line count is 1-based. Each line is counted as its length plus its line break
+            // (CRLF 2, a lone LF 1), see getNextLineIndex.
             lineCount--;
             if (lineCount < commentTextBox.Lines.Length)
             {
                 int nowCount = 0;
                 for (int i = 0; i < lineCount; i++)
                 {
-                    nowCount = nowCount + commentTextBox.Lines[i].Length + 2;
+                    nowCount = getNextLineIndex(commentTextBox, i, nowCount);
                 }
                 if (nowCount >= 0)
                 {
@@ -947,6 +963,20 @@ namespace StepBird
                 }
             }
             return false;
+        }
+
+        /// <summary>
+        /// 次の行の先頭位置を取得する
+        /// </summary>
+        /// <param name="textBox">テキストボックス</param>
+        /// <param name="lineIndex">行番号（0始まり）</param>
+        /// <param name="lineStartIndex">行の先頭位置</param>
+        /// <returns>次の行の先頭位置</returns>
+        private static int getNextLineIndex(TextBoxBase textBox, int lineIndex, int lineStartIndex)
+        {
+            // 改行はCRLFが2文字、LFのみ（Mono で入力した改行）が1文字。最終行はCRLF扱い
+            int lineEndIndex = lineStartIndex + textBox.Lines[lineIndex].Length;
+            return lineEndIndex + (lineEndIndex < textBox.Text.Length && textBox.Text[lineEndIndex] == '\n' ? 1 : 2);
         }
 
         /// <summary>
@@ -963,7 +993,7 @@ namespace StepBird
                 int nowCount = 0;
                 for (int i = 0; i < lineCount; i++)
                 {
-                    nowCount = nowCount + commentTextBox.Lines[i].Length + 1;
+                    nowCount = getNextLineIndex(commentTextBox, i, nowCount);
                     Console.WriteLine(commentTextBox.Lines[i].Length.ToString() + " : " + commentTextBox.Lines[i].ToString());
                 }
                 if (nowCount >= 0)
@@ -993,7 +1023,7 @@ namespace StepBird
                 {
                     // Walks cumulative line ends until one passes the caret, so a caret on the
                     // break itself counts as the next line.
-                    nowCount = nowCount + commentTextBox.Lines[i].Length + 2;
+                    nowCount = getNextLineIndex(commentTextBox, i, nowCount);
                     if (nowCount > selectIndex)
                     {
                         oepnPath = commentTextBox.Lines[i];
@@ -1017,7 +1047,7 @@ namespace StepBird
             }
             if (isOpenSuccess)
             {
-                Process.Start(oepnPath);
+                DirMng.startProcess(oepnPath);
             }
             return isOpenSuccess;
         }
@@ -1036,7 +1066,7 @@ namespace StepBird
                 int nowCount = 0;
                 for (int i = 0; i < commentTextBox.Lines.Length; i++)
                 {
-                    nowCount = nowCount + commentTextBox.Lines[i].Length + 1;
+                    nowCount = getNextLineIndex(commentTextBox, i, nowCount);
                     if (nowCount > selectIndex)
                     {
                         oepnPath = commentTextBox.Lines[i];
@@ -1056,7 +1086,7 @@ namespace StepBird
             }
             if (isOpenSuccess)
             {
-                Process.Start(oepnPath);
+                DirMng.startProcess(oepnPath);
             }
             return isOpenSuccess;
 
@@ -1071,7 +1101,7 @@ namespace StepBird
         {
             StringBuilder trxCopyComment = new StringBuilder();
             bool isWriteLog = false;
-            string[] copyStartTag = { "\r\n" };
+            string[] copyStartTag = { "\r\n", "\n" };
             foreach (string row in masterCommentText.Split(copyStartTag, StringSplitOptions.None).ToList())
             {
                 // START and END lines themselves are excluded. The END check comes before writing
@@ -1105,7 +1135,7 @@ namespace StepBird
                 int nowCount = 0;
                 for (int i = 0; i < commentTextBox.Lines.Length; i++)
                 {
-                    nowCount = nowCount + commentTextBox.Lines[i].Length + 2;
+                    nowCount = getNextLineIndex(commentTextBox, i, nowCount);
                     // Returns the 1-based line holding the caret, or -1 for empty text or a caret
                     // beyond the counted text.
                     if (nowCount >= selectIndex + 1)
