@@ -128,9 +128,7 @@ namespace StepBird
         public static FormFileEdit openFileAddEdit(FileEditIf fileEditIf, DbMng dbMng, int dirID)
         {
             FormFileEdit formFileEdit = new FormFileEdit(dirID, fileEditIf, dbMng);
-            // The key is the ID of the new form's fileInfoVO. Add throws if that ID is already
-            // registered, for example when two new-file forms carry the same default ID.
-            formFileEditDict.Add(formFileEdit.fileInfoVO.ID, formFileEdit);
+            formFileEditDict[formFileEdit.fileInfoVO.ID] = formFileEdit;
             formFileEdit.Visible = true;
             return formFileEdit;
         }
