@@ -52,7 +52,7 @@ namespace StepBird
             }
             else
             {
-                textBoxDoDate.Text = hlcTrxVO.DO_DT;
+                HlcCommon.setDateTimePickerText(textBoxDoDate, hlcTrxVO.DO_DT);
                 buttonDoDate.BackColor = Color.Black;
             }
         }

@@ -136,7 +136,7 @@ namespace StepBird
         private void setDispInfo()
         {
             this.textBoxTitle.Text = hlcTrxVO.TITLE;
-            this.textBoxPlanDate.Text = hlcTrxVO.DO_DT;
+            HlcCommon.setDateTimePickerText(this.textBoxPlanDate, hlcTrxVO.DO_DT);
 
             if (hlcTrxVO.ACT_SUB_TYPE_CODE.Equals(HlcConst.ACT_SUB_TYPE_CODE_TASK_PIN))
             {
