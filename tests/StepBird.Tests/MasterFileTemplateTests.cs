@@ -1,4 +1,8 @@
+using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -9,6 +13,12 @@ namespace StepBird.Tests
         private void insertFile(int dirId, string name, int dirType, int fileType)
         {
             dbMng.insertFileInfo(new FileInfoVO(dirId, name, 3, dirType, fileType, "/tmp/" + name, ""));
+        }
+
+        private int insertMaster()
+        {
+            dbMng.insertHlcMain(new HlcMainVO { HLC_TYPE_CODE = HlcConst.HLC_TYPE_CODE_TASK, LVL = 3, TITLE = "master", TAG = "", COMMENT = "", DO_DATE = "" });
+            return dbMng.getLatestTableTrx("HLC_MAIN");
         }
 
         [Fact]
@@ -26,6 +36,50 @@ namespace StepBird.Tests
                 Assert.Equal(2, grid.Rows.Count);
                 field<ComboBox>(form, "comboBoxType").SelectedValue = 6L;
                 Assert.Equal("b.url", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["TITLE"].Value);
+            }
+        }
+
+        [Fact]
+        public void MasterTreeFilterNarrowsTheTree()
+        {
+            int id = insertMaster();
+            insertFile(id, "alpha.txt", 4, 3);
+            insertFile(id, "beta.txt", 4, 3);
+            using (FormMasterEdit form = new FormMasterEdit(null, dbMng, dbMng.getHlcMain(id)))
+            {
+                TreeView tree = field<TreeView>(form, "treeViewTgtDir");
+                Assert.Equal(2, tree.Nodes[0].Nodes.Count);
+                field<TextBox>(form, "textBoxTgtDirSeach").Text = "beta";
+                Assert.Equal("beta.txt", Assert.Single(tree.Nodes[0].Nodes.Cast<TreeNode>()).Text);
+            }
+        }
+
+        [Fact]
+        public void MasterFolderButtonOpensTheMasterFolder()
+        {
+            int id = insertMaster();
+            string dir = Path.Combine("task", "do", id.ToString("00000") + "_master");
+            Directory.CreateDirectory(dir);
+            string log = Path.Combine(workDir, "open.log");
+            File.WriteAllText(Path.Combine(workDir, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + log + "'\n");
+            Process.Start("chmod", "+x " + Path.Combine(workDir, "xdg-open")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", workDir + ":" + path);
+            try
+            {
+                using (FormMasterEdit form = new FormMasterEdit(null, dbMng, dbMng.getHlcMain(id)))
+                {
+                    invoke(field<Button>(form, "buttonDir"), "OnClick", EventArgs.Empty);
+                }
+                for (int i = 0; i < 50 && !File.Exists(log); i++)
+                {
+                    Thread.Sleep(100);
+                }
+                Assert.Equal(dir, File.ReadAllText(log).Trim());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
             }
         }
     }
