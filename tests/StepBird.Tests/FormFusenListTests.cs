@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -21,6 +24,64 @@ namespace StepBird.Tests
                 Assert.Equal(300, HlcCommon.configVO.fusenHeight);
                 Assert.False(HlcCommon.configVO.isProMode);
                 Assert.Equal("メインメモ", field<TextBox>(form, "textBoxMainMemo").Text);
+            }
+        }
+
+        [Fact]
+        public void TypedMainMemoIsSaved()
+        {
+            using (FormFusenList form = new FormFusenList())
+            {
+                field<TextBox>(form, "textBoxMainMemo").Text = "入力メモ";
+                Assert.True(field<Timer>(form, "timerUpdate").Enabled);
+                invoke(form, "timerUpdate_Tick", null, EventArgs.Empty);
+                invoke(form, "timerUpdate_Tick", null, EventArgs.Empty);
+            }
+            Assert.Equal("入力メモ", dbMng.getHlcTrx(1).ACT_COMMENT);
+        }
+
+        [Fact]
+        public void ScheduleColoursDueTasksByLevel()
+        {
+            insertTask(HlcConst.HLC_TYPE_CODE_TASK, "期限切れ", "", "2020/01/01 00:00:00");
+            using (FormFusenList form = new FormFusenList())
+            {
+                invoke(form, "scheduleToolStripMenuItem_Click", null, EventArgs.Empty);
+                DataGridViewRow row = Assert.Single(field<DataGridView>(form.formSchedule, "dataGridViewMap").Rows.Cast<DataGridViewRow>());
+                Assert.Equal(HlcCommon.getLvlColor(5), row.Cells[2].Style.BackColor);
+                form.formSchedule.Dispose();
+            }
+        }
+
+        [Fact]
+        public void GearMenuOpensMailList()
+        {
+            File.WriteAllText("gmailList.xml", "<feed/>");
+            using (FormFusenList form = new FormFusenList())
+            {
+                ToolStripItem item = field<ContextMenuStrip>(form, "contextMenuStripSetting").Items["rsptMailToolStripMenuItem"];
+                Assert.Equal("Mail List", item.Text);
+                item.PerformClick();
+                Assert.True(form.formImportMailList.Visible);
+                form.formImportMailList.Dispose();
+            }
+        }
+
+        [Fact]
+        public void SubTaskOpensItsOwnTaskEditor()
+        {
+            int taskA = insertTask(HlcConst.HLC_TYPE_CODE_TASK, "A", "E:作業A", "");
+            int taskB = insertTask(HlcConst.HLC_TYPE_CODE_TASK, "B", "メモ\r\nE:作業B", "");
+            using (FormFusenList form = new FormFusenList())
+            {
+                DataGridView grid = field<DataGridView>(form, "dataGridViewMap");
+                form.formTrxEdit = HlcCommon.openTrxEdit(form, dbMng, taskA);
+                grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["ID"].Value.Equals(taskB.ToString())).Selected = true;
+                invoke(form, "dataGridViewMap_CellDoubleClick", null, null);
+                Assert.Equal(taskB, form.formTrxEdit.GetTrxInfo().ID);
+                Assert.Equal("E:", field<TextBox>(form.formTrxEdit, "textBoxComment").SelectedText);
+                HlcCommon.formTrxEditDict[taskA].Dispose();
+                HlcCommon.formTrxEditDict[taskB].Dispose();
             }
         }
     }

@@ -23,6 +23,15 @@ namespace StepBird.Tests
             dbMng.EstablishConnection();
         }
 
+        /// <summary>実施中のタスクを登録し、その ID を返す</summary>
+        protected int insertTask(int hlcTypeCode, string title, string comment, string doDt)
+        {
+            HlcTrxVO vo = new HlcTrxVO { HLC_TYPE_CODE = hlcTypeCode, PRG_STS_CODE = HlcConst.PRG_STS_CD_DO, ACT_TYPE_CODE = HlcConst.ACT_TYPE_CODE_TASK,
+                ACT_SUB_TYPE_CODE = HlcConst.ACT_SUB_TYPE_CODE_TASK_PIN, LVL = 5, TITLE = title, ACT_COMMENT = comment, DO_DT = doDt };
+            dbMng.insertHlcTrx(vo);
+            return dbMng.getLatestTableTrx("HLC_TRX");
+        }
+
         /// <summary>非公開フィールドを読む</summary>
         protected static T field<T>(object target, string name)
         {

@@ -44,6 +44,7 @@ namespace StepBird {
             this.fileInfoEditListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.simpleTaskListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.scheduleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.rsptMailToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.addTrxToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.settingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -193,11 +194,12 @@ namespace StepBird {
             this.fileInfoEditListToolStripMenuItem,
             this.simpleTaskListToolStripMenuItem,
             this.scheduleToolStripMenuItem,
+            this.rsptMailToolStripMenuItem,
             this.addTrxToolStripMenuItem,
             this.helpToolStripMenuItem,
             this.settingToolStripMenuItem});
             this.contextMenuStripSetting.Name = "contextMenuStripSetting";
-            this.contextMenuStripSetting.Size = new System.Drawing.Size(227, 196);
+            this.contextMenuStripSetting.Size = new System.Drawing.Size(227, 220);
             // 
             // trxEditWorkToolStripMenuItem
             // 
@@ -238,6 +240,13 @@ namespace StepBird {
             this.scheduleToolStripMenuItem.Size = new System.Drawing.Size(226, 24);
             this.scheduleToolStripMenuItem.Text = "Schedule";
             this.scheduleToolStripMenuItem.Click += new System.EventHandler(this.scheduleToolStripMenuItem_Click);
+            // 
+            // rsptMailToolStripMenuItem
+            // 
+            this.rsptMailToolStripMenuItem.Name = "rsptMailToolStripMenuItem";
+            this.rsptMailToolStripMenuItem.Size = new System.Drawing.Size(226, 24);
+            this.rsptMailToolStripMenuItem.Text = "MailList";
+            this.rsptMailToolStripMenuItem.Click += new System.EventHandler(this.rsptMailToolStripMenuItem_Click);
             // 
             // addTrxToolStripMenuItem
             // 
@@ -601,6 +610,7 @@ namespace StepBird {
         private System.Windows.Forms.Timer timerSchdule;
         private System.Windows.Forms.ToolStripMenuItem fileInfoEditListToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem scheduleToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem rsptMailToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem settingToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem simpleTaskListToolStripMenuItem;
         private System.Windows.Forms.Panel panel1;

@@ -77,6 +77,8 @@ namespace StepBird {
             // hlcMainMemoTrxVO must be assigned first. Setting Text raises TextChanged, and that
             // handler writes the text back into hlcMainMemoTrxVO.
             textBoxMainMemo.Text = hlcMainMemoTrxVO.ACT_COMMENT;
+            // これ以降のメモ入力を自動保存する
+            isFirstDisplayed = true;
         }
 
         /// <summary>
@@ -99,6 +101,7 @@ namespace StepBird {
             this.contextMenuStripSetting.Items["fileInfoEditListToolStripMenuItem"].Text = Properties.Resources.FORM_TITLE_FILE_LIST;
             this.contextMenuStripSetting.Items["simpleTaskListToolStripMenuItem"].Text = Properties.Resources.FORM_TITLE_SIMPLE_TASK_LIST;
             this.contextMenuStripSetting.Items["scheduleToolStripMenuItem"].Text = Properties.Resources.FORM_TITLE_SCHEDULE;
+            this.contextMenuStripSetting.Items["rsptMailToolStripMenuItem"].Text = Properties.Resources.FORM_TITLE_MAIL_LIST;
             this.contextMenuStripSetting.Items["addTrxToolStripMenuItem"].Text = Properties.Resources.FORM_TITLE_ADD_TRX;
             this.contextMenuStripSetting.Items["helpToolStripMenuItem"].Text = Properties.Resources.FORM_TITLE_HELP;
             this.contextMenuStripSetting.Items["settingToolStripMenuItem"].Text = Properties.Resources.FORM_TITLE_SETTING;
@@ -859,14 +862,11 @@ namespace StepBird {
                     // that cell is empty.
                     int targetLine = Int32.Parse(dataGridViewMap.Rows[rowIndex].Cells["SIMPLE_TASK_TARGET_LINE"].Value.ToString());
 
-                    // An edit window that is already open is reused and moved to targetLine.
-                    if (this.formTrxEdit == null || this.formTrxEdit.IsDisposed) {
-                        // 編集行を開く
-                        this.formTrxEdit = HlcCommon.openTrxEdit(this, dbMng, Int32.Parse(idStr),targetLine);
-                    } else {
-                        this.formTrxEdit.selectTargetLine(targetLine);
-                        this.formTrxEdit.Focus();
-                    }
+                    // The sub-task's own edit window is opened, or focused if already open, and
+                    // moved to targetLine.
+                    // 編集行を開く
+                    this.formTrxEdit = HlcCommon.openTrxEdit(this, dbMng, Int32.Parse(idStr),targetLine);
+                    this.formTrxEdit.selectTargetLine(targetLine);
                 }
             }
         }

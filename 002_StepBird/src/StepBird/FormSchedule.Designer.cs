@@ -98,6 +98,7 @@ namespace StepBird
             this.dataGridViewMap.TabIndex = 1;
             this.dataGridViewMap.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DataGridViewMap_CellClick);
             this.dataGridViewMap.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewMap_CellContentDoubleClick);
+            this.dataGridViewMap.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dataGridViewMap_DataBindingComplete);
             this.dataGridViewMap.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataGridViewMap_KeyDown);
             // 
             // buttonClose

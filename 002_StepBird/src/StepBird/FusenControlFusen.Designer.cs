@@ -38,6 +38,7 @@ namespace StepBird
             this.buttonPinSet = new System.Windows.Forms.Button();
             this.textBoxPlanDate = new System.Windows.Forms.DateTimePicker();
             this.buttonPlanDate = new System.Windows.Forms.Button();
+            this.buttonDir = new System.Windows.Forms.Button();
             this.panelLvlColor = new System.Windows.Forms.Panel();
             this.textBoxLinkTitle = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
@@ -162,6 +163,21 @@ namespace StepBird
             this.buttonPlanDate.UseVisualStyleBackColor = false;
             this.buttonPlanDate.Click += new System.EventHandler(this.ButtonPlanDate_Click);
             // 
+            // buttonDir
+            // 
+            this.buttonDir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.buttonDir.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.buttonDir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonDir.Font = new System.Drawing.Font("MS UI Gothic", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.buttonDir.Image = ((System.Drawing.Image)(resources.GetObject("buttonDir.Image")));
+            this.buttonDir.Location = new System.Drawing.Point(290, 4);
+            this.buttonDir.Name = "buttonDir";
+            this.buttonDir.Size = new System.Drawing.Size(26, 27);
+            this.buttonDir.TabIndex = 0;
+            this.buttonDir.TabStop = false;
+            this.buttonDir.UseVisualStyleBackColor = false;
+            this.buttonDir.Click += new System.EventHandler(this.ButtonDir_Click);
+            // 
             // panelLvlColor
             // 
             this.panelLvlColor.BackColor = System.Drawing.SystemColors.ActiveCaption;
@@ -194,6 +210,7 @@ namespace StepBird
             this.Controls.Add(this.textBoxPlanDate);
             this.Controls.Add(this.textBoxLinkTitle);
             this.Controls.Add(this.buttonPlanDate);
+            this.Controls.Add(this.buttonDir);
             this.Controls.Add(this.buttonPinSet);
             this.Controls.Add(this.buttonComp);
             this.Controls.Add(this.buttonOpenComment);
@@ -217,6 +234,7 @@ namespace StepBird
         private System.Windows.Forms.Button buttonPinSet;
         private System.Windows.Forms.DateTimePicker textBoxPlanDate;
         private System.Windows.Forms.Button buttonPlanDate;
+        private System.Windows.Forms.Button buttonDir;
         private System.Windows.Forms.Panel panelLvlColor;
         private System.Windows.Forms.TextBox textBoxLinkTitle;
     }

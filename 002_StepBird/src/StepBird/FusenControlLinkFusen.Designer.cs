@@ -30,6 +30,7 @@ namespace StepBird
             this.timerUpdate = new System.Windows.Forms.Timer(this.components);
             this.buttonPinSet = new System.Windows.Forms.Button();
             this.textBoxPlanDate = new System.Windows.Forms.DateTimePicker();
+            this.buttonPlanDate = new System.Windows.Forms.Button();
             this.dataGridViewMap = new System.Windows.Forms.DataGridView();
             this.ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.CLOSE = new System.Windows.Forms.DataGridViewButtonColumn();
@@ -116,13 +117,28 @@ namespace StepBird
             this.textBoxPlanDate.CalendarMonthBackground = System.Drawing.SystemColors.WindowText;
             this.textBoxPlanDate.CustomFormat = "yyyy/MM/dd HH:mm:ss";
             this.textBoxPlanDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.textBoxPlanDate.Location = new System.Drawing.Point(185, 6);
+            this.textBoxPlanDate.Location = new System.Drawing.Point(157, 6);
             this.textBoxPlanDate.Margin = new System.Windows.Forms.Padding(7, 5, 7, 5);
             this.textBoxPlanDate.Name = "textBoxPlanDate";
             this.textBoxPlanDate.Size = new System.Drawing.Size(179, 22);
             this.textBoxPlanDate.TabIndex = 0;
             this.textBoxPlanDate.TabStop = false;
             this.textBoxPlanDate.ValueChanged += new System.EventHandler(this.TextBoxPlanDate_ValueChanged);
+            // 
+            // buttonPlanDate
+            // 
+            this.buttonPlanDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.buttonPlanDate.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.buttonPlanDate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonPlanDate.Font = new System.Drawing.Font("MS UI Gothic", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.buttonPlanDate.Image = ((System.Drawing.Image)(resources.GetObject("buttonPlanDate.Image")));
+            this.buttonPlanDate.Location = new System.Drawing.Point(340, 3);
+            this.buttonPlanDate.Name = "buttonPlanDate";
+            this.buttonPlanDate.Size = new System.Drawing.Size(26, 27);
+            this.buttonPlanDate.TabIndex = 0;
+            this.buttonPlanDate.TabStop = false;
+            this.buttonPlanDate.UseVisualStyleBackColor = false;
+            this.buttonPlanDate.Click += new System.EventHandler(this.ButtonPlanDate_Click);
             // 
             // dataGridViewMap
             // 
@@ -287,6 +303,7 @@ namespace StepBird
             this.BackColor = System.Drawing.SystemColors.ControlDark;
             this.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.textBoxPlanDate);
+            this.Controls.Add(this.buttonPlanDate);
             this.Controls.Add(this.buttonAdd);
             this.Controls.Add(this.dataGridViewMap);
             this.Controls.Add(this.buttonPinSet);
@@ -310,6 +327,7 @@ namespace StepBird
         private System.Windows.Forms.Timer timerUpdate;
         private System.Windows.Forms.Button buttonPinSet;
         private System.Windows.Forms.DateTimePicker textBoxPlanDate;
+        private System.Windows.Forms.Button buttonPlanDate;
         private System.Windows.Forms.DataGridView dataGridViewMap;
         private System.Windows.Forms.Button buttonAdd;
         private System.Windows.Forms.Panel panelLvlColor;

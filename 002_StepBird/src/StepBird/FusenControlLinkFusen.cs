@@ -55,6 +55,7 @@ namespace StepBird
                 // The ID must be set before dispEditWindow, which saves this record and opens the
                 // editor by ID.
                 hlcTrxVO.ID = trxID;
+                this.setDispInfo();          // 保存前に画面へ反映する
                 dispEditWindow(hlcTrxVO);
             }
             else
@@ -392,7 +393,7 @@ namespace StepBird
         #region close
         private void dataGridViewMap_CellClick_1(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 0)
+            if (e.ColumnIndex == 1)
             {
                 doCloseTrx();
             }
