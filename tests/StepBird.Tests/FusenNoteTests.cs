@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -68,16 +69,29 @@ namespace StepBird.Tests
         public void FolderButtonOpensTheTaskFolder()
         {
             int task = insertTask(HlcConst.HLC_TYPE_CODE_TASK, "フォルダ", "", "");
-            Directory.CreateDirectory("task/do");
-            Directory.CreateDirectory("task/info");
-            Directory.CreateDirectory("task/log");
-            using (FusenControlFusen note = new FusenControlFusen(null, dbMng, task, true))
-            using (answer(DialogResult.Yes))
+            foreach (string dir in new[] { "do", "info", "log" }) Directory.CreateDirectory(Path.Combine("task", dir));
+            // xdg-open の代わりに、渡された対象を記録する
+            string log = Path.Combine(workDir, "open.log");
+            File.WriteAllText(Path.Combine(workDir, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + log + "'\n");
+            Process.Start("chmod", "+x " + Path.Combine(workDir, "xdg-open")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", workDir + ":" + path);
+            try
             {
-                invoke(field<Button>(note, "buttonDir"), "OnClick", EventArgs.Empty);
+                using (FusenControlFusen note = new FusenControlFusen(null, dbMng, task, true))
+                using (answer(DialogResult.Yes))
+                {
+                    invoke(field<Button>(note, "buttonDir"), "OnClick", EventArgs.Empty);
+                }
+                for (int i = 0; i < 50 && !File.Exists(log); i++) System.Threading.Thread.Sleep(100);
+                // openDir はフォルダが無ければ作成してから開く
+                Assert.Equal(Path.Combine("task", "do", (task + 10000) + "_フォルダ"), File.ReadAllText(log).Trim());
+                Assert.True(Directory.Exists(Path.Combine("task", "do", (task + 10000) + "_フォルダ")));
             }
-            // openDir はフォルダが無ければ作成してから開く
-            Assert.Single(Directory.GetDirectories("task", "*" + (task + 10000) + "_フォルダ", SearchOption.AllDirectories));
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
         }
     }
 }
