@@ -35,6 +35,12 @@ namespace StepBird.Tests
             return target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
         }
 
+        /// <summary>非公開フィールドに書く</summary>
+        protected static void setField(object target, string name, object value)
+        {
+            target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
+        }
+
         public void Dispose()
         {
             dbMng.CloseConnection();

@@ -37,6 +37,7 @@ namespace StepBird
             this.textBoxSeatchStr = new System.Windows.Forms.TextBox();
             this.checkBoxContainDone = new System.Windows.Forms.CheckBox();
             this.comboBoxTrxLink = new System.Windows.Forms.ComboBox();
+            this.buttonAddTask = new System.Windows.Forms.Button();
             this.buttonSearch = new System.Windows.Forms.Button();
             this.checkBoxWait = new System.Windows.Forms.CheckBox();
             this.checkBoxInfo = new System.Windows.Forms.CheckBox();
@@ -166,6 +167,20 @@ namespace StepBird
             this.comboBoxTrxLink.Name = "comboBoxTrxLink";
             this.comboBoxTrxLink.Size = new System.Drawing.Size(217, 23);
             this.comboBoxTrxLink.TabIndex = 142;
+            // 
+            // buttonAddTask
+            // 
+            this.buttonAddTask.BackColor = System.Drawing.SystemColors.InfoText;
+            this.buttonAddTask.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonAddTask.Image = ((System.Drawing.Image)(resources.GetObject("buttonAddTask.Image")));
+            this.buttonAddTask.Location = new System.Drawing.Point(759, 2);
+            this.buttonAddTask.Margin = new System.Windows.Forms.Padding(6);
+            this.buttonAddTask.Name = "buttonAddTask";
+            this.buttonAddTask.Size = new System.Drawing.Size(38, 40);
+            this.buttonAddTask.TabIndex = 143;
+            this.buttonAddTask.UseMnemonic = false;
+            this.buttonAddTask.UseVisualStyleBackColor = false;
+            this.buttonAddTask.Click += new System.EventHandler(this.buttonAddTask_Click);
             // 
             // buttonSearch
             // 
@@ -392,6 +407,7 @@ namespace StepBird
             this.Controls.Add(this.checkBoxPath);
             this.Controls.Add(this.checkBoxInfo);
             this.Controls.Add(this.checkBoxWait);
+            this.Controls.Add(this.buttonAddTask);
             this.Controls.Add(this.buttonSearch);
             this.Controls.Add(this.comboBoxTrxLink);
             this.Controls.Add(this.checkBoxContainDone);
@@ -413,6 +429,7 @@ namespace StepBird
         private System.Windows.Forms.TextBox textBoxSeatchStr;
         private System.Windows.Forms.CheckBox checkBoxContainDone;
         private System.Windows.Forms.ComboBox comboBoxTrxLink;
+        private System.Windows.Forms.Button buttonAddTask;
         private System.Windows.Forms.Button buttonSearch;
         private System.Windows.Forms.CheckBox checkBoxWait;
         private System.Windows.Forms.CheckBox checkBoxInfo;

@@ -747,16 +747,16 @@ namespace StepBird
                     getCompoundVO.ID = hlcTrxVO.ID;
                     getCompoundVO.UPDATE_DATE = updateDt;
                     getCompoundVO.ACT_COMMENT = textBoxComment.Text;
-                    // Minutes is only the 0–59 minute part of the span, not its total, and one is
-                    // added so that every deactivation counts at least one minute. For example, a
-                    // session of 1 h 5 min 30 s adds 6, and one of 20 seconds adds 1.
-                    getCompoundVO.DO_SUM_TIME = timeSpan.Minutes + 1;
+                    // The whole minutes of the span are counted, and one is added so that every
+                    // deactivation counts at least one minute. For example, a session of
+                    // 1 h 5 min 30 s adds 66, and one of 20 seconds adds 1.
+                    getCompoundVO.DO_SUM_TIME = (int)timeSpan.TotalMinutes + 1;
                     dbMng.insertHlcTrxLog(getCompoundVO);
                 }
                 else
                 {
                     getCompoundVO.ACT_COMMENT = textBoxComment.Text;
-                    getCompoundVO.DO_SUM_TIME = getCompoundVO.DO_SUM_TIME + timeSpan.Minutes + 1;
+                    getCompoundVO.DO_SUM_TIME = getCompoundVO.DO_SUM_TIME + (int)timeSpan.TotalMinutes + 1;
                     dbMng.updateHlcTrxLog(getCompoundVO);
                 }
             }
@@ -949,7 +949,7 @@ namespace StepBird
         {
             // Only the offset is reset here; the master hit counter is cleared when the search
             // runs with a new word.
-            textBoxCommentNowSearchWordCount = 0;
+            textBoxCommentMstNowSearchWordCount = 0;
         }
 
         /// <summary>

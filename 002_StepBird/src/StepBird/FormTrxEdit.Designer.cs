@@ -134,6 +134,8 @@ namespace StepBird
             this.labelDateFrom = new System.Windows.Forms.Label();
             this.labelDateTo = new System.Windows.Forms.Label();
             this.buttonCopyToMaster = new System.Windows.Forms.Button();
+            this.buttonOpenMail = new System.Windows.Forms.Button();
+            this.buttonMakeMail = new System.Windows.Forms.Button();
             this.textBoxDirTreeComment = new System.Windows.Forms.TextBox();
             this.splitContainer2 = new System.Windows.Forms.SplitContainer();
             this.labelLvl = new System.Windows.Forms.Label();
@@ -1781,6 +1783,30 @@ namespace StepBird
             this.buttonCopyToMaster.UseVisualStyleBackColor = true;
             this.buttonCopyToMaster.Click += new System.EventHandler(this.buttonCopyToMaster_Click);
             // 
+            // buttonOpenMail
+            // 
+            this.buttonOpenMail.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.buttonOpenMail.Location = new System.Drawing.Point(337, 674);
+            this.buttonOpenMail.Margin = new System.Windows.Forms.Padding(4, 2, 4, 2);
+            this.buttonOpenMail.Name = "buttonOpenMail";
+            this.buttonOpenMail.Size = new System.Drawing.Size(135, 28);
+            this.buttonOpenMail.TabIndex = 195;
+            this.buttonOpenMail.Text = "Open Mail";
+            this.buttonOpenMail.UseVisualStyleBackColor = true;
+            this.buttonOpenMail.Click += new System.EventHandler(this.buttonOpenMail_Click);
+            // 
+            // buttonMakeMail
+            // 
+            this.buttonMakeMail.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.buttonMakeMail.Location = new System.Drawing.Point(481, 674);
+            this.buttonMakeMail.Margin = new System.Windows.Forms.Padding(4, 2, 4, 2);
+            this.buttonMakeMail.Name = "buttonMakeMail";
+            this.buttonMakeMail.Size = new System.Drawing.Size(135, 28);
+            this.buttonMakeMail.TabIndex = 196;
+            this.buttonMakeMail.Text = "Make Mail";
+            this.buttonMakeMail.UseVisualStyleBackColor = true;
+            this.buttonMakeMail.Click += new System.EventHandler(this.buttonMakeMail_Click);
+            // 
             // textBoxDirTreeComment
             // 
             this.textBoxDirTreeComment.BackColor = System.Drawing.SystemColors.ControlDark;
@@ -2022,6 +2048,8 @@ namespace StepBird
             this.Controls.Add(this.splitContainer2);
             this.Controls.Add(this.textBoxDirTreeComment);
             this.Controls.Add(this.buttonCopyToMaster);
+            this.Controls.Add(this.buttonOpenMail);
+            this.Controls.Add(this.buttonMakeMail);
             this.Controls.Add(this.labelDateTo);
             this.Controls.Add(this.labelDateFrom);
             this.Controls.Add(this.buttonMasterEdit);

@@ -86,6 +86,8 @@ namespace StepBird
         private Label labelDateFrom;
         private Label labelDateTo;
         private Button buttonCopyToMaster;
+        private Button buttonOpenMail;
+        private Button buttonMakeMail;
         private TabPage SimpleTaskListTab;
         private CheckBox checkBoxTask;
         private CheckBox checkBoxCheck;
@@ -211,6 +213,8 @@ namespace StepBird
             checkBoxContainLinkTask.Text = Properties.Resources.LINK_CHILD;
             buttonMasterEdit.Text = Properties.Resources.MASTER_EDIT;
             buttonCopyToMaster.Text = Properties.Resources.COPY_TO_MASTER;
+            buttonOpenMail.Text = Properties.Resources.MAIL_OPEN;
+            buttonMakeMail.Text = Properties.Resources.MAIL_MAKE;
             checkBoxCloseDulbleClick.Text = Properties.Resources.WINDOW_CLOSE_DOUBLE_CLICK;
             buttonLink.Text = Properties.Resources.LINK_SET;
             buttonUnLink.Text = Properties.Resources.LINK_UNSET;

@@ -1,0 +1,45 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace StepBird.Tests
+{
+    public class TrxEditTests : TestDb
+    {
+        private FormTrxEdit openTrx(string comment)
+        {
+            dbMng.insertHlcTrx(new HlcTrxVO { HLC_TYPE_CODE = HlcConst.HLC_TYPE_CODE_TASK, PRG_STS_CODE = HlcConst.PRG_STS_CD_DO, LVL = 3, TITLE = "t", ACT_COMMENT = comment });
+            return new FormTrxEdit(null, dbMng, dbMng.getHlcTrx(dbMng.getLatestTableTrx("HLC_TRX")));
+        }
+
+        [Fact]
+        public void ActiveOverAnHourLogsTheWholeSpan()
+        {
+            using (FormTrxEdit form = openTrx(""))
+            {
+                invoke(form, "FormTrxEdit_Activated", form, EventArgs.Empty);
+                setField(form, "formActiveStartTime", DateTime.Now.AddMinutes(-90));
+                invoke(form, "FormTrxEdit_Deactivate", form, EventArgs.Empty);
+                HlcTrxLogVO log = dbMng.getHlcTrxLog(1, form.GetTrxInfo().ID, DateTime.Now.ToString("yyyyMMdd"));
+                Assert.Equal(91, log.DO_SUM_TIME);
+            }
+        }
+
+        [Fact]
+        public void NewMasterSearchWordStartsFromTheTop()
+        {
+            using (FormTrxEdit form = openTrx(""))
+            {
+                field<TextBox>(form, "textBoxMasterComment").Text = "ab ab ab ab";
+                TextBox search = field<TextBox>(form, "textBoxCommentMstSearch");
+                search.Text = "ab";
+                invoke(form, "buttonTextBoxCommentMstSearchNext_Click", null, EventArgs.Empty);
+                invoke(form, "buttonTextBoxCommentMstSearchNext_Click", null, EventArgs.Empty);
+                Assert.Equal(3, field<int>(form, "textBoxCommentMstNowSearchWordCount"));
+                search.Text = "a";
+                search.Text = "ab";
+                Assert.Equal(0, field<int>(form, "textBoxCommentMstNowSearchWordCount"));
+            }
+        }
+    }
+}
