@@ -1,4 +1,7 @@
 using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,6 +13,36 @@ namespace StepBird.Tests
         {
             dbMng.insertHlcTrx(new HlcTrxVO { HLC_TYPE_CODE = HlcConst.HLC_TYPE_CODE_TASK, PRG_STS_CODE = HlcConst.PRG_STS_CD_DO, LVL = 3, TITLE = "t", ACT_COMMENT = comment });
             return new FormTrxEdit(null, dbMng, dbMng.getHlcTrx(dbMng.getLatestTableTrx("HLC_TRX")));
+        }
+
+        [Fact]
+        public void MailButtonsOpenTheMailAndComposeOne()
+        {
+            string log = Path.Combine(workDir, "open.log");
+            File.WriteAllText(Path.Combine(workDir, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + log + "'\n");
+            Process.Start("chmod", "+x " + Path.Combine(workDir, "xdg-open")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", workDir + ":" + path);
+            try
+            {
+                using (FormTrxEdit form = openTrx("MAIL_ID=m1"))
+                {
+                    invoke(field<Button>(form, "buttonOpenMail"), "OnClick", EventArgs.Empty);
+                    invoke(field<Button>(form, "buttonMakeMail"), "OnClick", EventArgs.Empty);
+                    Assert.StartsWith("MAIL_TITLE=t", field<TextBox>(form, "textBoxComment").Text);
+                }
+                for (int i = 0; i < 50 && (!File.Exists(log) || File.ReadAllLines(log).Length < 2); i++)
+                {
+                    Thread.Sleep(100);
+                }
+                string[] opened = File.ReadAllLines(log);
+                Assert.Contains("https://mail.google.com/mail/u/0/#inbox/m1", opened);
+                Assert.Contains(opened, url => url.Contains("&su=t"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
         }
 
         [Fact]
