@@ -76,8 +76,10 @@ namespace StepBird.Tests
             {
                 DataGridView grid = field<DataGridView>(form, "dataGridViewMap");
                 form.formTrxEdit = HlcCommon.openTrxEdit(form, dbMng, taskA);
-                grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["ID"].Value.Equals(taskB.ToString())).Selected = true;
-                invoke(form, "dataGridViewMap_CellDoubleClick", null, null);
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["ID"].Value.Equals(taskB.ToString()));
+                row.Selected = true;
+                // Mono がマウスのダブルクリックで発生させるのは CellDoubleClick のみ
+                invoke(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(grid.Columns["TITLE"].Index, row.Index));
                 Assert.Equal(taskB, form.formTrxEdit.GetTrxInfo().ID);
                 Assert.Equal("E:", field<TextBox>(form.formTrxEdit, "textBoxComment").SelectedText);
                 HlcCommon.formTrxEditDict[taskA].Dispose();

@@ -40,10 +40,11 @@ namespace StepBird.Tests
             dbMng.updateHlcMain(setting);
             using (FormFusenList form = new FormFusenList())
             {
+                field<TextBox>(form, "textBoxSeatchStr").Text = "会議";
                 invoke(form, "ButtonAddTask_Click", null, EventArgs.Empty);
                 int group = dbMng.getLatestTableTrx("HLC_TRX");
                 HlcCommon.formTrxEditDict[group].Dispose();
-                Assert.Equal("新規リンクグループ", dbMng.getHlcTrx(group).TITLE);
+                Assert.Equal("会議", dbMng.getHlcTrx(group).TITLE);
             }
         }
 

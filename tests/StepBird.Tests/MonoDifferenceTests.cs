@@ -37,6 +37,10 @@ namespace StepBird.Tests
                 Assert.Equal("3 : ## sub", headlines.Items[1]);
                 Assert.True(HlcCommon.getListRowSelect(rich, 3));
                 Assert.Equal(rich.Text.IndexOf("## sub"), rich.SelectionStart);
+                // 選択のある状態から描き直す（Mono では Clear 後の SelectionFont が null）
+                rich.Select(0, 4);
+                HlcCommon.setMarkDown("# head", ref rich, ref headlines, "head", 2);
+                Assert.Equal("1 : # head", headlines.Items[0]);
             }
             using (TextBox textBox = new TextBox { Multiline = true, Text = "ab\r\ncd\nef" })
             {

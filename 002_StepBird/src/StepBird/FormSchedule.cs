@@ -26,6 +26,7 @@ namespace StepBird
         {
             InitializeComponent();
             setNameToResouces();
+            HlcCommon.setCellContentDoubleClick(dataGridViewMap);
             this.dbMng = dbMng;
             this.formFusenList = formFusenList;
             this.dataGridViewMap.DataSource = dataTable;

@@ -184,6 +184,8 @@ namespace StepBird
             // Resource captions are applied right after InitializeComponent so that they override
             // the designer's default texts.
             setNameToResouces();
+            HlcCommon.setCellContentDoubleClick(dataGridViewMap);
+            HlcCommon.setCellContentDoubleClick(dataGridViewTemp);
             this.trxEditIf = trxEditIf;
             this.dbMng = dbMng;
             this.hlcTrxVO = hlcTrxVO;

@@ -42,6 +42,11 @@ namespace StepBird
                 hlcTrxVO.ACT_SUB_TYPE_CODE = HlcConst.ACT_SUB_TYPE_CODE_TASK_PIN;// アクト種別サブコード
                 hlcTrxVO.LVL = 1;                                    // 緊急度
                 hlcTrxVO.TITLE = "新規リンクグループ";              // タイトル
+                // 検索文字列があれば新規グループのタイトルにする
+                if (!string.IsNullOrEmpty(searchword))
+                {
+                    hlcTrxVO.TITLE = searchword;
+                }
                 // Clipboard.GetText returns an empty string when the clipboard holds no text, and
                 // the comment is then empty.
                 string s = Clipboard.GetText();

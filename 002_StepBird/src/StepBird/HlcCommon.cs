@@ -314,6 +314,25 @@ namespace StepBird
         }
 
         /// <summary>
+        /// 一覧のセル内容のダブルクリックを Mono でも発生させる
+        /// </summary>
+        /// <param name="dataGridView">一覧</param>
+        public static void setCellContentDoubleClick(DataGridView dataGridView)
+        {
+            // Mono の DataGridView は文字セルの CellContentDoubleClick を発生させないため、CellDoubleClick から発生させる
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                dataGridView.CellDoubleClick += (sender, e) =>
+                {
+                    if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && dataGridView[e.ColumnIndex, e.RowIndex] is DataGridViewTextBoxCell)
+                    {
+                        typeof(DataGridView).GetMethod("OnCellContentDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(dataGridView, new object[] { e });
+                    }
+                };
+            }
+        }
+
+        /// <summary>
         /// 日付文字列を日付入力欄に設定する
         /// </summary>
         /// <param name="dateTimePicker">日付入力欄</param>
@@ -743,6 +762,8 @@ namespace StepBird
         public static void setMarkDown(string commentText, ref RichTextBox richTextBoxMarkDownComment, ref ListBox markDownList, string searchWord, int headlineDispLevel)
         {
             richTextBoxMarkDownComment.Clear();
+            // Mono は選択後に Clear すると選択位置が残り SelectionFont が例外になるため、先頭に戻す
+            richTextBoxMarkDownComment.Select(0, 0);
             markDownList.Items.Clear();
             markDownList.BeginUpdate();
 
