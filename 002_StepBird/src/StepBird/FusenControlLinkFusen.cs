@@ -42,6 +42,11 @@ namespace StepBird
                 hlcTrxVO.ACT_SUB_TYPE_CODE = HlcConst.ACT_SUB_TYPE_CODE_TASK_PIN;// アクト種別サブコード
                 hlcTrxVO.LVL = 1;                                    // 緊急度
                 hlcTrxVO.TITLE = "新規リンクグループ";              // タイトル
+                // 検索文字列があれば新規グループのタイトルにする
+                if (!string.IsNullOrEmpty(searchword))
+                {
+                    hlcTrxVO.TITLE = searchword;
+                }
                 // Clipboard.GetText returns an empty string when the clipboard holds no text, and
                 // the comment is then empty.
                 string s = Clipboard.GetText();
@@ -55,6 +60,7 @@ namespace StepBird
                 // The ID must be set before dispEditWindow, which saves this record and opens the
                 // editor by ID.
                 hlcTrxVO.ID = trxID;
+                this.setDispInfo();          // 保存前に画面へ反映する
                 dispEditWindow(hlcTrxVO);
             }
             else
@@ -392,7 +398,7 @@ namespace StepBird
         #region close
         private void dataGridViewMap_CellClick_1(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 0)
+            if (e.ColumnIndex == 1)
             {
                 doCloseTrx();
             }

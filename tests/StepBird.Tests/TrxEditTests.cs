@@ -1,0 +1,78 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace StepBird.Tests
+{
+    public class TrxEditTests : TestDb
+    {
+        private FormTrxEdit openTrx(string comment)
+        {
+            dbMng.insertHlcTrx(new HlcTrxVO { HLC_TYPE_CODE = HlcConst.HLC_TYPE_CODE_TASK, PRG_STS_CODE = HlcConst.PRG_STS_CD_DO, LVL = 3, TITLE = "t", ACT_COMMENT = comment });
+            return new FormTrxEdit(null, dbMng, dbMng.getHlcTrx(dbMng.getLatestTableTrx("HLC_TRX")));
+        }
+
+        [Fact]
+        public void MailButtonsOpenTheMailAndComposeOne()
+        {
+            string log = Path.Combine(workDir, "open.log");
+            File.WriteAllText(Path.Combine(workDir, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + log + "'\n");
+            Process.Start("chmod", "+x " + Path.Combine(workDir, "xdg-open")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", workDir + ":" + path);
+            try
+            {
+                using (FormTrxEdit form = openTrx("MAIL_ID=m1"))
+                {
+                    invoke(field<Button>(form, "buttonOpenMail"), "OnClick", EventArgs.Empty);
+                    invoke(field<Button>(form, "buttonMakeMail"), "OnClick", EventArgs.Empty);
+                    Assert.StartsWith("MAIL_TITLE=t", field<TextBox>(form, "textBoxComment").Text);
+                }
+                for (int i = 0; i < 50 && (!File.Exists(log) || File.ReadAllLines(log).Length < 2); i++)
+                {
+                    Thread.Sleep(100);
+                }
+                string[] opened = File.ReadAllLines(log);
+                Assert.Contains("https://mail.google.com/mail/u/0/#inbox/m1", opened);
+                Assert.Contains(opened, url => url.Contains("&su=t"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+        }
+
+        [Fact]
+        public void ActiveOverAnHourLogsTheWholeSpan()
+        {
+            using (FormTrxEdit form = openTrx(""))
+            {
+                invoke(form, "FormTrxEdit_Activated", form, EventArgs.Empty);
+                setField(form, "formActiveStartTime", DateTime.Now.AddMinutes(-90));
+                invoke(form, "FormTrxEdit_Deactivate", form, EventArgs.Empty);
+                HlcTrxLogVO log = dbMng.getHlcTrxLog(1, form.GetTrxInfo().ID, DateTime.Now.ToString("yyyyMMdd"));
+                Assert.Equal(91, log.DO_SUM_TIME);
+            }
+        }
+
+        [Fact]
+        public void NewMasterSearchWordStartsFromTheTop()
+        {
+            using (FormTrxEdit form = openTrx(""))
+            {
+                field<TextBox>(form, "textBoxMasterComment").Text = "ab ab ab ab";
+                TextBox search = field<TextBox>(form, "textBoxCommentMstSearch");
+                search.Text = "ab";
+                invoke(form, "buttonTextBoxCommentMstSearchNext_Click", null, EventArgs.Empty);
+                invoke(form, "buttonTextBoxCommentMstSearchNext_Click", null, EventArgs.Empty);
+                Assert.Equal(3, field<int>(form, "textBoxCommentMstNowSearchWordCount"));
+                search.Text = "a";
+                search.Text = "ab";
+                Assert.Equal(0, field<int>(form, "textBoxCommentMstNowSearchWordCount"));
+            }
+        }
+    }
+}
