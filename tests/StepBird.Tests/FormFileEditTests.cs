@@ -17,20 +17,6 @@ namespace StepBird.Tests
             public void visibleComment(bool isOpen) { }
         }
 
-        /// <summary>次に開くメッセージボックスに result で答える</summary>
-        private static void answerMessageBox(DialogResult result)
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f.Modal) { timer.Dispose(); f.DialogResult = result; return; }
-                }
-            };
-            timer.Start();
-        }
-
         private FileInfoVO insertFile(int dirId, string name)
         {
             dbMng.insertFileInfo(new FileInfoVO(dirId, name, 3, HlcConst.DIR_TYPE_CODE_MARK_FILE, HlcConst.FILE_TYPE_CODE_URL, "http://example.com", ""));
@@ -80,8 +66,8 @@ namespace StepBird.Tests
         {
             Caller caller = new Caller();
             using (FormFileEdit form = HlcCommon.openFileAddEdit(caller, dbMng, 10005))
+            using (answer(DialogResult.OK))
             {
-                answerMessageBox(DialogResult.OK);
                 invoke(form, "buttonSubmit_Click", null, EventArgs.Empty);
 
                 Assert.False(form.IsDisposed);
@@ -96,8 +82,8 @@ namespace StepBird.Tests
             FileInfoVO vo = insertFile(10005, "古い資料");
             Caller caller = new Caller();
             using (FormFileEdit form = HlcCommon.openFileEdit(caller, dbMng, vo))
+            using (answer(DialogResult.OK))
             {
-                answerMessageBox(DialogResult.OK);
                 invoke(form, "buttonDelete_Click", null, EventArgs.Empty);
             }
 

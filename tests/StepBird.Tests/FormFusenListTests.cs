@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -41,14 +42,22 @@ namespace StepBird.Tests
         }
 
         [Fact]
-        public void ScheduleColoursDueTasksByLevel()
+        public void ScheduleColoursDueTasksAndCompletesTheClickedOne()
         {
             insertTask(HlcConst.HLC_TYPE_CODE_TASK, "期限切れ", "", "2020/01/01 00:00:00");
+            int second = insertTask(HlcConst.HLC_TYPE_CODE_TASK, "期限切れ2", "", "2020/01/02 00:00:00");
             using (FormFusenList form = new FormFusenList())
             {
                 invoke(form, "scheduleToolStripMenuItem_Click", null, EventArgs.Empty);
-                DataGridViewRow row = Assert.Single(field<DataGridView>(form.formSchedule, "dataGridViewMap").Rows.Cast<DataGridViewRow>());
-                Assert.Equal(HlcCommon.getLvlColor(5), row.Cells[2].Style.BackColor);
+                DataGridView grid = field<DataGridView>(form.formSchedule, "dataGridViewMap");
+                Assert.Equal(HlcCommon.getLvlColor(5), grid.Rows[1].Cells[2].Style.BackColor);
+                // 2行目の完了ボタンをマウスで押す（Mono は行を選択する前に CellClick を発生させる）
+                Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns["CLOSE"].Index, 1, false);
+                using (answer(DialogResult.Yes))
+                {
+                    invoke(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0));
+                }
+                Assert.Equal(HlcConst.PRG_STS_CD_COMPATIBLE, dbMng.getHlcTrx(second).PRG_STS_CODE);
                 form.formSchedule.Dispose();
             }
         }

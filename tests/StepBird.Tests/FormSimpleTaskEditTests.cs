@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 using StepBird.AppCore;
 using Xunit;
@@ -74,15 +73,14 @@ namespace StepBird.Tests
         public void EmptyTitleIsRefusedAndCancelLeavesTheComment()
         {
             using (FormTrxEdit trxEdit = openTrxEdit())
-            using (Timer closer = new Timer { Interval = 300 })
             {
                 FormSimpleTaskEdit edit = pressAltE(trxEdit, "E:old\r\n L=1 ", 0);
-                // エラーメッセージを閉じる
-                closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
-                closer.Start();
                 field<TextBox>(edit, "textBoxTitle").Text = " ";
-                invoke(edit, "buttonSubmit_Click", null, EventArgs.Empty);
-                closer.Stop();
+                // エラーメッセージを閉じる
+                using (answer(DialogResult.OK))
+                {
+                    invoke(edit, "buttonSubmit_Click", null, EventArgs.Empty);
+                }
                 Assert.False(edit.IsDisposed);
 
                 invoke(edit, "buttonCancel_Click", null, EventArgs.Empty);

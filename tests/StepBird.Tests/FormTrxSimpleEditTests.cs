@@ -43,16 +43,15 @@ namespace StepBird.Tests
         public void EmptyTitleIsRefusedAndUnsetDueDateStaysEmptyAndCancelSavesNothing()
         {
             using (FormFusenList list = new FormFusenList())
-            using (Timer closer = new Timer { Interval = 300 })
             {
                 FormTrxSimpleEdit edit = openFromNewNote(list, out FusenControlFusen fusen);
                 int id = fusen.GetTrxInfo().ID;
-                // エラーメッセージを閉じる
-                closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
-                closer.Start();
                 field<TextBox>(edit, "textBoxTitle").Text = " ";
-                invoke(edit, "ButtonSubmit_Click", null, EventArgs.Empty);
-                closer.Stop();
+                // エラーメッセージを閉じる
+                using (answer(DialogResult.OK))
+                {
+                    invoke(edit, "ButtonSubmit_Click", null, EventArgs.Empty);
+                }
                 Assert.False(edit.IsDisposed);
                 Assert.Equal("新規タスク", dbMng.getHlcTrx(id).TITLE);
 

@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -8,15 +7,6 @@ namespace StepBird.Tests
 {
     public class FusenNoteTests : TestDb
     {
-        /// <summary>次に開くモーダルのダイアログに result で答える（Dispose で止める）</summary>
-        private static Timer answer(DialogResult result)
-        {
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { f.DialogResult = result; break; } };
-            timer.Start();
-            return timer;
-        }
-
         [Fact]
         public void GroupCheckColumnCompletesThatChild()
         {
@@ -71,28 +61,15 @@ namespace StepBird.Tests
         {
             int task = insertTask(HlcConst.HLC_TYPE_CODE_TASK, "フォルダ", "", "");
             foreach (string dir in new[] { "do", "info", "log" }) Directory.CreateDirectory(Path.Combine("task", dir));
-            // xdg-open の代わりに、渡された対象を記録する
-            string log = Path.Combine(workDir, "open.log");
-            File.WriteAllText(Path.Combine(workDir, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + log + "'\n");
-            Process.Start("chmod", "+x " + Path.Combine(workDir, "xdg-open")).WaitForExit();
-            string path = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", workDir + ":" + path);
-            try
+            recordOpener();
+            using (FusenControlFusen note = new FusenControlFusen(null, dbMng, task, true))
+            using (answer(DialogResult.Yes))
             {
-                using (FusenControlFusen note = new FusenControlFusen(null, dbMng, task, true))
-                using (answer(DialogResult.Yes))
-                {
-                    invoke(field<Button>(note, "buttonDir"), "OnClick", EventArgs.Empty);
-                }
-                for (int i = 0; i < 50 && !File.Exists(log); i++) System.Threading.Thread.Sleep(100);
-                // openDir はフォルダが無ければ作成してから開く
-                Assert.Equal(Path.Combine("task", "do", (task + 10000) + "_フォルダ"), File.ReadAllText(log).Trim());
-                Assert.True(Directory.Exists(Path.Combine("task", "do", (task + 10000) + "_フォルダ")));
+                invoke(field<Button>(note, "buttonDir"), "OnClick", EventArgs.Empty);
             }
-            finally
-            {
-                Environment.SetEnvironmentVariable("PATH", path);
-            }
+            // openDir はフォルダが無ければ作成してから開く
+            Assert.Equal(Path.Combine("task", "do", (task + 10000) + "_フォルダ"), Assert.Single(opened(1)));
+            Assert.True(Directory.Exists(Path.Combine("task", "do", (task + 10000) + "_フォルダ")));
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -58,11 +59,14 @@ namespace StepBird.Tests
                 DataGridViewRow row = Assert.Single(grid.Rows.Cast<DataGridViewRow>());
                 Assert.Equal("s3@example.com", row.Cells["Send"].Value);
 
-                row.Selected = true;
-                invoke(formMail, "buttonSubmit_Click", null, null);
+                // マウスで押した行のメールを渡す（Mono は行を選択する前に CellClick を発生させる）
+                field<TextBox>(formMail, "textBoxSeatchStr").Text = "";
+                string mailId = grid.Rows[1].Cells["MailID"].Value.ToString();
+                Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns["TITLE"].Index, 1, false);
+                invoke(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0));
                 MailInfoVO mail = field<MailInfoVO>(formAdd, "mailInfoVO");
-                Assert.Equal("18f0a3", mail.ID);
-                Assert.Equal("件名3", mail.Title);
+                Assert.Equal(mailId, mail.ID);
+                Assert.Equal(mailId.Replace("18f0a", "件名"), mail.Title);
             }
         }
     }

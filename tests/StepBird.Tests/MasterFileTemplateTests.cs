@@ -1,8 +1,6 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -60,27 +58,12 @@ namespace StepBird.Tests
             int id = insertMaster();
             string dir = Path.Combine("task", "do", id.ToString("00000") + "_master");
             Directory.CreateDirectory(dir);
-            string log = Path.Combine(workDir, "open.log");
-            File.WriteAllText(Path.Combine(workDir, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + log + "'\n");
-            Process.Start("chmod", "+x " + Path.Combine(workDir, "xdg-open")).WaitForExit();
-            string path = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", workDir + ":" + path);
-            try
+            recordOpener();
+            using (FormMasterEdit form = new FormMasterEdit(null, dbMng, dbMng.getHlcMain(id)))
             {
-                using (FormMasterEdit form = new FormMasterEdit(null, dbMng, dbMng.getHlcMain(id)))
-                {
-                    invoke(field<Button>(form, "buttonDir"), "OnClick", EventArgs.Empty);
-                }
-                for (int i = 0; i < 50 && !File.Exists(log); i++)
-                {
-                    Thread.Sleep(100);
-                }
-                Assert.Equal(dir, File.ReadAllText(log).Trim());
+                invoke(field<Button>(form, "buttonDir"), "OnClick", EventArgs.Empty);
             }
-            finally
-            {
-                Environment.SetEnvironmentVariable("PATH", path);
-            }
+            Assert.Equal(dir, Assert.Single(opened(1)));
         }
     }
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
-using System.Threading;
 using System.Windows.Forms;
 using StepBird.AppCore;
 using Xunit;
@@ -86,32 +84,18 @@ namespace StepBird.Tests
         [Fact]
         public void OpenerHandsTargetToXdgOpen()
         {
-            string log = Path.Combine(workDir, "open.log");
-            File.WriteAllText(Path.Combine(workDir, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + log + "'\n");
-            Process.Start("chmod", "+x " + Path.Combine(workDir, "xdg-open")).WaitForExit();
-            string path = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", workDir + ":" + path);
-            try
+            recordOpener();
+            string file = Path.Combine(workDir, "a b.txt");
+            File.WriteAllText(file, "");
+            using (TextBox textBox = new TextBox { Multiline = true, Text = "memo\n" + file })
             {
-                string file = Path.Combine(workDir, "a b.txt");
-                File.WriteAllText(file, "");
-                using (TextBox textBox = new TextBox { Multiline = true, Text = "memo\n" + file })
-                {
-                    textBox.SelectionStart = 6;
-                    Assert.True(HlcCommon.openSelectLinePath(textBox));
-                }
-                new MailAppBridgeIf.MailAppBridge().openMail("m1");
-                for (int i = 0; i < 50 && (!File.Exists(log) || File.ReadAllLines(log).Length < 2); i++)
-                {
-                    Thread.Sleep(100);
-                }
-                Assert.Contains(file, File.ReadAllLines(log));
-                Assert.Contains("https://mail.google.com/mail/u/0/#inbox/m1", File.ReadAllLines(log));
+                textBox.SelectionStart = 6;
+                Assert.True(HlcCommon.openSelectLinePath(textBox));
             }
-            finally
-            {
-                Environment.SetEnvironmentVariable("PATH", path);
-            }
+            new MailAppBridgeIf.MailAppBridge().openMail("m1");
+            string[] targets = opened(2);
+            Assert.Contains(file, targets);
+            Assert.Contains("https://mail.google.com/mail/u/0/#inbox/m1", targets);
         }
     }
 }

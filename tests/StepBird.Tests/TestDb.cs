@@ -1,6 +1,10 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Diagnostics;
+using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -18,6 +22,8 @@ namespace StepBird.Tests
 
         protected TestDb()
         {
+            // 前のテストの画面から残ったメッセージを処理しておく（残ると次のダイアログがすぐ閉じる）
+            Application.DoEvents();
             Directory.CreateDirectory(workDir);
             Directory.SetCurrentDirectory(workDir);
             dbMng.EstablishConnection();
@@ -50,8 +56,39 @@ namespace StepBird.Tests
             target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
         }
 
+        /// <summary>Dispose するまで、開いたモーダルのダイアログ（メッセージボックス等）に result で答える</summary>
+        protected static System.Windows.Forms.Timer answer(DialogResult result)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { f.DialogResult = result; break; } };
+            timer.Start();
+            return timer;
+        }
+
+        private string path;
+
+        /// <summary>xdg-open の代わりに、渡された対象を open.log に記録するスクリプトを PATH の先頭に置く</summary>
+        protected void recordOpener()
+        {
+            File.WriteAllText(Path.Combine(workDir, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + Path.Combine(workDir, "open.log") + "'\n");
+            Process.Start("chmod", "+x " + Path.Combine(workDir, "xdg-open")).WaitForExit();
+            path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", workDir + ":" + path);
+        }
+
+        /// <summary>xdg-open に渡された対象（count 件そろうまで待つ）</summary>
+        protected string[] opened(int count)
+        {
+            string log = Path.Combine(workDir, "open.log");
+            for (int i = 0; i < 50 && (!File.Exists(log) || File.ReadAllLines(log).Length < count); i++) Thread.Sleep(100);
+            return File.Exists(log) ? File.ReadAllLines(log) : new string[0];
+        }
+
         public void Dispose()
         {
+            if (path != null) Environment.SetEnvironmentVariable("PATH", path);
+            // 開いたままの画面を閉じる（そのタイマーが次のテストで動かないように）
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
             dbMng.CloseConnection();
             Directory.SetCurrentDirectory(prevDir);
             try { Directory.Delete(workDir, true); } catch (IOException) { }

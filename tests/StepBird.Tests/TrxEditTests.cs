@@ -1,7 +1,5 @@
 using System;
-using System.Diagnostics;
 using System.IO;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -18,31 +16,16 @@ namespace StepBird.Tests
         [Fact]
         public void MailButtonsOpenTheMailAndComposeOne()
         {
-            string log = Path.Combine(workDir, "open.log");
-            File.WriteAllText(Path.Combine(workDir, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + log + "'\n");
-            Process.Start("chmod", "+x " + Path.Combine(workDir, "xdg-open")).WaitForExit();
-            string path = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", workDir + ":" + path);
-            try
+            recordOpener();
+            using (FormTrxEdit form = openTrx("MAIL_ID=m1"))
             {
-                using (FormTrxEdit form = openTrx("MAIL_ID=m1"))
-                {
-                    invoke(field<Button>(form, "buttonOpenMail"), "OnClick", EventArgs.Empty);
-                    invoke(field<Button>(form, "buttonMakeMail"), "OnClick", EventArgs.Empty);
-                    Assert.StartsWith("MAIL_TITLE=t", field<TextBox>(form, "textBoxComment").Text);
-                }
-                for (int i = 0; i < 50 && (!File.Exists(log) || File.ReadAllLines(log).Length < 2); i++)
-                {
-                    Thread.Sleep(100);
-                }
-                string[] opened = File.ReadAllLines(log);
-                Assert.Contains("https://mail.google.com/mail/u/0/#inbox/m1", opened);
-                Assert.Contains(opened, url => url.Contains("&su=t"));
+                invoke(field<Button>(form, "buttonOpenMail"), "OnClick", EventArgs.Empty);
+                invoke(field<Button>(form, "buttonMakeMail"), "OnClick", EventArgs.Empty);
+                Assert.StartsWith("MAIL_TITLE=t", field<TextBox>(form, "textBoxComment").Text);
             }
-            finally
-            {
-                Environment.SetEnvironmentVariable("PATH", path);
-            }
+            string[] targets = opened(2);
+            Assert.Contains("https://mail.google.com/mail/u/0/#inbox/m1", targets);
+            Assert.Contains(targets, url => url.Contains("&su=t"));
         }
 
         [Fact]

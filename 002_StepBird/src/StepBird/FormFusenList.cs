@@ -51,7 +51,7 @@ namespace StepBird {
         public FormFusenList() {
             InitializeComponent();
             setNameToResouces();
-            HlcCommon.setCellContentDoubleClick(dataGridViewMap);
+            HlcCommon.setGridMouseEvent(dataGridViewMap);
             // The connection must be open before the next line. Setting SelectedIndex raises
             // SelectedValueChanged, and its handler runs doSimpleTaskSearch against the database.
             dbMng.EstablishConnection();

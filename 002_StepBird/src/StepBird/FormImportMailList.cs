@@ -55,6 +55,7 @@ namespace StepBird
         {
             //入力内容初期化
             this.InitializeComponent();
+            HlcCommon.setGridMouseEvent(dataGridViewMap);
 
             //データベース情報
             this.importMailListIf = importMailListIf;

@@ -83,6 +83,8 @@ namespace StepBird {
 
             //リソースから名前を設定
             setNameToResouces();
+            HlcCommon.setGridMouseEvent(dataGridViewMap);
+            HlcCommon.setGridMouseEvent(dataGridViewTrxLog);
 
             //参照渡し用オブジェクトのセット処理
             this.masterEditIf = masterEditIf;

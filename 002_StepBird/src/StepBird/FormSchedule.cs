@@ -26,7 +26,7 @@ namespace StepBird
         {
             InitializeComponent();
             setNameToResouces();
-            HlcCommon.setCellContentDoubleClick(dataGridViewMap);
+            HlcCommon.setGridMouseEvent(dataGridViewMap);
             this.dbMng = dbMng;
             this.formFusenList = formFusenList;
             this.dataGridViewMap.DataSource = dataTable;

@@ -184,8 +184,8 @@ namespace StepBird
             // Resource captions are applied right after InitializeComponent so that they override
             // the designer's default texts.
             setNameToResouces();
-            HlcCommon.setCellContentDoubleClick(dataGridViewMap);
-            HlcCommon.setCellContentDoubleClick(dataGridViewTemp);
+            HlcCommon.setGridMouseEvent(dataGridViewMap);
+            HlcCommon.setGridMouseEvent(dataGridViewTemp);
             this.trxEditIf = trxEditIf;
             this.dbMng = dbMng;
             this.hlcTrxVO = hlcTrxVO;

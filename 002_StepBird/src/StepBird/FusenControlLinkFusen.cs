@@ -24,6 +24,7 @@ namespace StepBird
         public FusenControlLinkFusen(FormFusenList formFusenList,DbMng dbMng, int trxID,bool isExpand,string searchword)
         {
             InitializeComponent();
+            HlcCommon.setGridMouseEvent(dataGridViewMap);
             this.dbMng = dbMng;
             this.formFusenList = formFusenList;
             this.isExpand = isExpand;

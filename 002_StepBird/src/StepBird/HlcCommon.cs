@@ -314,21 +314,38 @@ namespace StepBird
         }
 
         /// <summary>
-        /// 一覧のセル内容のダブルクリックを Mono でも発生させる
+        /// 一覧のセルのクリック・ダブルクリックを Mono でも .NET と同じに発生させる
         /// </summary>
         /// <param name="dataGridView">一覧</param>
-        public static void setCellContentDoubleClick(DataGridView dataGridView)
+        public static void setGridMouseEvent(DataGridView dataGridView)
         {
-            // Mono の DataGridView は文字セルの CellContentDoubleClick を発生させないため、CellDoubleClick から発生させる
             if (Environment.OSVersion.Platform != PlatformID.Win32NT)
             {
-                dataGridView.CellDoubleClick += (sender, e) =>
+                // Mono は行を選択する前に CellClick を発生させるため、押したセルを先に選択する
+                dataGridView.CellMouseDown += (sender, e) =>
                 {
-                    if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && dataGridView[e.ColumnIndex, e.RowIndex] is DataGridViewTextBoxCell)
+                    if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
                     {
-                        typeof(DataGridView).GetMethod("OnCellContentDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(dataGridView, new object[] { e });
+                        dataGridView.CurrentCell = dataGridView[e.ColumnIndex, e.RowIndex];
                     }
                 };
+                // Mono は文字セルの CellContentClick・CellContentDoubleClick を発生させないため、CellClick・CellDoubleClick から発生させる
+                dataGridView.CellClick += (sender, e) => raiseTextCellContentEvent(dataGridView, "OnCellContentClick", e);
+                dataGridView.CellDoubleClick += (sender, e) => raiseTextCellContentEvent(dataGridView, "OnCellContentDoubleClick", e);
+            }
+        }
+
+        /// <summary>
+        /// 文字セルのセル内容イベントを発生させる
+        /// </summary>
+        /// <param name="dataGridView">一覧</param>
+        /// <param name="onEventName">イベント発生メソッド名</param>
+        /// <param name="e">セルイベント</param>
+        private static void raiseTextCellContentEvent(DataGridView dataGridView, string onEventName, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.RowIndex < dataGridView.RowCount && e.ColumnIndex >= 0 && dataGridView[e.ColumnIndex, e.RowIndex] is DataGridViewTextBoxCell)
+            {
+                typeof(DataGridView).GetMethod(onEventName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(dataGridView, new object[] { e });
             }
         }
 
