@@ -4,13 +4,6 @@ namespace StepBird.Tests
 {
     public class DbMngTests : TestDb
     {
-        private int insertMaster(int hlcTypeCode, string title)
-        {
-            HlcMainVO vo = new HlcMainVO { HLC_TYPE_CODE = hlcTypeCode, LVL = 3, TITLE = title, TAG = "", COMMENT = "", DO_DATE = "" };
-            dbMng.insertHlcMain(vo);
-            return dbMng.getLatestTableTrx("HLC_MAIN");
-        }
-
         [Fact]
         public void MasterLinkIsStoredAndRead()
         {

@@ -17,12 +17,6 @@ namespace StepBird.Tests
             public void visibleComment(bool isOpen) { }
         }
 
-        private FileInfoVO insertFile(int dirId, string name)
-        {
-            dbMng.insertFileInfo(new FileInfoVO(dirId, name, 3, HlcConst.DIR_TYPE_CODE_MARK_FILE, HlcConst.FILE_TYPE_CODE_URL, "http://example.com", ""));
-            return dbMng.getFileInfo(dbMng.getLatestTableTrx("DIR_FILE_INFO"));
-        }
-
         [Fact]
         public void AddFromFileListStoresEntryAndListShowsIt()
         {
@@ -47,7 +41,7 @@ namespace StepBird.Tests
         [Fact]
         public void EditUpdatesEntryAndReportsIt()
         {
-            FileInfoVO vo = insertFile(10005, "仕様");
+            FileInfoVO vo = insertFile(10005, "仕様", HlcConst.DIR_TYPE_CODE_MARK_FILE, HlcConst.FILE_TYPE_CODE_URL);
             Caller caller = new Caller();
             using (FormFileEdit form = HlcCommon.openFileEdit(caller, dbMng, vo))
             {
@@ -79,7 +73,7 @@ namespace StepBird.Tests
         [Fact]
         public void DeleteSetsLevelZeroAndHidesEntry()
         {
-            FileInfoVO vo = insertFile(10005, "古い資料");
+            FileInfoVO vo = insertFile(10005, "古い資料", HlcConst.DIR_TYPE_CODE_MARK_FILE, HlcConst.FILE_TYPE_CODE_URL);
             Caller caller = new Caller();
             using (FormFileEdit form = HlcCommon.openFileEdit(caller, dbMng, vo))
             using (answer(DialogResult.OK))

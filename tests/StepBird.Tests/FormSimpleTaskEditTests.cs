@@ -8,12 +8,6 @@ namespace StepBird.Tests
 {
     public class FormSimpleTaskEditTests : TestDb
     {
-        private FormTrxEdit openTrxEdit()
-        {
-            dbMng.insertHlcTrx(new HlcTrxVO { HLC_TYPE_CODE = HlcConst.HLC_TYPE_CODE_TASK, PRG_STS_CODE = HlcConst.PRG_STS_CD_DO, LVL = 3, TITLE = "task" });
-            return new FormTrxEdit(null, dbMng, dbMng.getHlcTrx(dbMng.getLatestTableTrx("HLC_TRX")));
-        }
-
         /// <summary>課題編集画面のコメントに文を置き、カーソル位置で Alt+E を押す</summary>
         private static FormSimpleTaskEdit pressAltE(FormTrxEdit trxEdit, string comment, int caret)
         {
@@ -33,7 +27,7 @@ namespace StepBird.Tests
         [Fact]
         public void SubmitRewritesTheTaskLinesAndTheyParseBack()
         {
-            using (FormTrxEdit trxEdit = openTrxEdit())
+            using (FormTrxEdit trxEdit = openTrxEdit("task", ""))
             {
                 FormSimpleTaskEdit edit = pressAltE(trxEdit, "memo\r\nE:old\r\n L=1 \r\nbody", 8);
                 Assert.Equal("old", field<TextBox>(edit, "textBoxTitle").Text);
@@ -58,7 +52,7 @@ namespace StepBird.Tests
         [Fact]
         public void NewTaskGoesInAtTheCaretWithTheCallerDefaults()
         {
-            using (FormTrxEdit trxEdit = openTrxEdit())
+            using (FormTrxEdit trxEdit = openTrxEdit("task", ""))
             {
                 FormSimpleTaskEdit edit = pressAltE(trxEdit, "memo\r\n", 6);
                 field<TextBox>(edit, "textBoxTitle").Text = "new";
@@ -72,7 +66,7 @@ namespace StepBird.Tests
         [Fact]
         public void EmptyTitleIsRefusedAndCancelLeavesTheComment()
         {
-            using (FormTrxEdit trxEdit = openTrxEdit())
+            using (FormTrxEdit trxEdit = openTrxEdit("task", ""))
             {
                 FormSimpleTaskEdit edit = pressAltE(trxEdit, "E:old\r\n L=1 ", 0);
                 field<TextBox>(edit, "textBoxTitle").Text = " ";

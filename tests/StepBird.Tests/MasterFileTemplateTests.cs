@@ -8,17 +8,6 @@ namespace StepBird.Tests
 {
     public class MasterFileTemplateTests : TestDb
     {
-        private void insertFile(int dirId, string name, int dirType, int fileType)
-        {
-            dbMng.insertFileInfo(new FileInfoVO(dirId, name, 3, dirType, fileType, "/tmp/" + name, ""));
-        }
-
-        private int insertMaster()
-        {
-            dbMng.insertHlcMain(new HlcMainVO { HLC_TYPE_CODE = HlcConst.HLC_TYPE_CODE_TASK, LVL = 3, TITLE = "master", TAG = "", COMMENT = "", DO_DATE = "" });
-            return dbMng.getLatestTableTrx("HLC_MAIN");
-        }
-
         [Fact]
         public void FileListFiltersAtOnce()
         {
@@ -40,7 +29,7 @@ namespace StepBird.Tests
         [Fact]
         public void MasterTreeFilterNarrowsTheTree()
         {
-            int id = insertMaster();
+            int id = insertMaster(HlcConst.HLC_TYPE_CODE_TASK, "master");
             insertFile(id, "alpha.txt", 4, 3);
             insertFile(id, "beta.txt", 4, 3);
             using (FormMasterEdit form = new FormMasterEdit(null, dbMng, dbMng.getHlcMain(id)))
@@ -55,7 +44,7 @@ namespace StepBird.Tests
         [Fact]
         public void MasterFolderButtonOpensTheMasterFolder()
         {
-            int id = insertMaster();
+            int id = insertMaster(HlcConst.HLC_TYPE_CODE_TASK, "master");
             string dir = Path.Combine("task", "do", id.ToString("00000") + "_master");
             Directory.CreateDirectory(dir);
             recordOpener();

@@ -51,8 +51,7 @@ namespace StepBird.Tests
         [Fact]
         public void TaskEditorKeepsDatesTypeStatusAndMaster()
         {
-            dbMng.insertHlcMain(new HlcMainVO { HLC_TYPE_CODE = HlcConst.HLC_TYPE_CODE_TASK, LVL = 3, TITLE = "master", TAG = "", COMMENT = "", DO_DATE = "" });
-            int masterId = dbMng.getLatestTableTrx("HLC_MAIN");
+            int masterId = insertMaster(HlcConst.HLC_TYPE_CODE_TASK, "master");
             dbMng.insertHlcTrx(new HlcTrxVO { PARENT_ID = masterId, HLC_TYPE_CODE = HlcConst.HLC_TYPE_CODE_INFO, PRG_STS_CODE = HlcConst.PRG_STS_CD_WAIT, LVL = 3, TITLE = "task", PLAN_DT = "2024/04/01 10:00:00", DO_DT = "2024/05/01" });
             int id = dbMng.getLatestTableTrx("HLC_TRX");
 

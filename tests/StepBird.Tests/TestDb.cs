@@ -38,6 +38,26 @@ namespace StepBird.Tests
             return dbMng.getLatestTableTrx("HLC_TRX");
         }
 
+        /// <summary>マスターを登録し、その ID を返す</summary>
+        protected int insertMaster(int hlcTypeCode, string title)
+        {
+            dbMng.insertHlcMain(new HlcMainVO { HLC_TYPE_CODE = hlcTypeCode, LVL = 3, TITLE = title, TAG = "", COMMENT = "", DO_DATE = "" });
+            return dbMng.getLatestTableTrx("HLC_MAIN");
+        }
+
+        /// <summary>ファイル情報を登録し、読み直して返す</summary>
+        protected FileInfoVO insertFile(int dirId, string name, int dirType, int fileType)
+        {
+            dbMng.insertFileInfo(new FileInfoVO(dirId, name, 3, dirType, fileType, "/tmp/" + name, ""));
+            return dbMng.getFileInfo(dbMng.getLatestTableTrx("DIR_FILE_INFO"));
+        }
+
+        /// <summary>タスクを登録し、その編集画面を作る</summary>
+        protected FormTrxEdit openTrxEdit(string title, string comment)
+        {
+            return new FormTrxEdit(null, dbMng, dbMng.getHlcTrx(insertTask(HlcConst.HLC_TYPE_CODE_TASK, title, comment, "")));
+        }
+
         /// <summary>非公開フィールドを読む</summary>
         protected static T field<T>(object target, string name)
         {

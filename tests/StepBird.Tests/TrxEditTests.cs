@@ -7,17 +7,11 @@ namespace StepBird.Tests
 {
     public class TrxEditTests : TestDb
     {
-        private FormTrxEdit openTrx(string comment)
-        {
-            dbMng.insertHlcTrx(new HlcTrxVO { HLC_TYPE_CODE = HlcConst.HLC_TYPE_CODE_TASK, PRG_STS_CODE = HlcConst.PRG_STS_CD_DO, LVL = 3, TITLE = "t", ACT_COMMENT = comment });
-            return new FormTrxEdit(null, dbMng, dbMng.getHlcTrx(dbMng.getLatestTableTrx("HLC_TRX")));
-        }
-
         [Fact]
         public void MailButtonsOpenTheMailAndComposeOne()
         {
             recordOpener();
-            using (FormTrxEdit form = openTrx("MAIL_ID=m1"))
+            using (FormTrxEdit form = openTrxEdit("t", "MAIL_ID=m1"))
             {
                 invoke(field<Button>(form, "buttonOpenMail"), "OnClick", EventArgs.Empty);
                 invoke(field<Button>(form, "buttonMakeMail"), "OnClick", EventArgs.Empty);
@@ -31,7 +25,7 @@ namespace StepBird.Tests
         [Fact]
         public void ActiveOverAnHourLogsTheWholeSpan()
         {
-            using (FormTrxEdit form = openTrx(""))
+            using (FormTrxEdit form = openTrxEdit("t", ""))
             {
                 invoke(form, "FormTrxEdit_Activated", form, EventArgs.Empty);
                 setField(form, "formActiveStartTime", DateTime.Now.AddMinutes(-90));
@@ -44,7 +38,7 @@ namespace StepBird.Tests
         [Fact]
         public void NewMasterSearchWordStartsFromTheTop()
         {
-            using (FormTrxEdit form = openTrx(""))
+            using (FormTrxEdit form = openTrxEdit("t", ""))
             {
                 field<TextBox>(form, "textBoxMasterComment").Text = "ab ab ab ab";
                 TextBox search = field<TextBox>(form, "textBoxCommentMstSearch");
