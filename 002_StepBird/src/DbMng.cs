@@ -14,11 +14,9 @@ public class DbMng
 
     public string connectionString = "";
     /// <summary>
-    /// Captured once when the instance is built, so every INSERT_DATE and UPDATE_DATE written
-    /// through one DbMng carries that same moment, not the time of each write. A long-lived
-    /// instance stamps later edits with its creation time.
+    /// Read at each write, so every INSERT_DATE and UPDATE_DATE carries the time of that write.
     /// </summary>
-    private DateTime dt = DateTime.Now;
+    private DateTime dt { get { return DateTime.Now; } }
 
     /// <summary>
     /// コネクション確立

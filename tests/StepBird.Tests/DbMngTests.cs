@@ -1,3 +1,4 @@
+using System.Threading;
 using Xunit;
 
 namespace StepBird.Tests
@@ -31,6 +32,16 @@ namespace StepBird.Tests
         {
             Assert.Equal(0, dbMng.getFileInfoIdMax());
             Assert.Equal(1, dbMng.getHlcMainIdMax());
+        }
+
+        [Fact]
+        public void EachWriteStoresItsOwnTime()
+        {
+            int id = insertTask(HlcConst.HLC_TYPE_CODE_TASK, "t", "", "");
+            Thread.Sleep(1100);
+            dbMng.updateHlcTrx(dbMng.getHlcTrx(id));
+            HlcTrxVO vo = dbMng.getHlcTrx(id);
+            Assert.NotEqual(vo.INSERT_DATE, vo.UPDATE_DATE);
         }
     }
 }

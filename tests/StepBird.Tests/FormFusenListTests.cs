@@ -63,6 +63,26 @@ namespace StepBird.Tests
         }
 
         [Fact]
+        public void ScheduleEditSavesTheNewDueDate()
+        {
+            int task = insertTask(HlcConst.HLC_TYPE_CODE_TASK, "期限切れ", "", "2020/01/01 00:00:00");
+            HlcMainVO setting = dbMng.getHlcMain(0);
+            setting.COMMENT = setting.COMMENT.Replace("isProMode=False", "isProMode=True");
+            dbMng.updateHlcMain(setting);
+            using (FormFusenList form = new FormFusenList())
+            {
+                invoke(form, "scheduleToolStripMenuItem_Click", null, EventArgs.Empty);
+                FormSchedule schedule = form.formSchedule;
+                field<DataGridView>(schedule, "dataGridViewMap").Rows[0].Selected = true;
+                invoke(schedule, "dataGridViewMap_KeyDown", null, new KeyEventArgs(Keys.Control | Keys.E));
+                FormTrxEdit edit = field<FormTrxEdit>(schedule, "formFusenEdit");
+                field<DateTimePicker>(edit, "textBoxDoDate").Value = new DateTime(2021, 1, 2);
+                invoke(edit, "ButtonSubmit_Click", null, EventArgs.Empty);
+            }
+            Assert.StartsWith("2021/01/02", dbMng.getHlcTrx(task).DO_DT);
+        }
+
+        [Fact]
         public void GearMenuOpensMailList()
         {
             File.WriteAllText("gmailList.xml", "<feed/>");
@@ -74,6 +94,19 @@ namespace StepBird.Tests
                 Assert.True(form.formImportMailList.Visible);
                 form.formImportMailList.Dispose();
             }
+        }
+
+        [Fact]
+        public void HelpOpensTheReadmeShippedBesideTheProgram()
+        {
+            // 本体は出力フォルダを作業フォルダにして動く
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "readome.md"), "readome.md");
+            recordOpener();
+            using (FormFusenList form = new FormFusenList())
+            {
+                invoke(form, "helpToolStripMenuItem_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal("readome.md", Assert.Single(opened(1)));
         }
 
         [Fact]

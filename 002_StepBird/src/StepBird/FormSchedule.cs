@@ -194,9 +194,9 @@ namespace StepBird
         public void submit(HlcTrxVO hlcTrxVO)
         {
             // Both callbacks assume the edit window was opened from here; formFusenEdit must be
-            // non-null.
+            // non-null. After Ctrl+E this form is already disposed and has no list to reload.
             formFusenEdit.Dispose();
-            setDispInfo();
+            if (!IsDisposed) setDispInfo();
         }
 
         public void cancel()
