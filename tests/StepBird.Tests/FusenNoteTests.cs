@@ -71,5 +71,27 @@ namespace StepBird.Tests
             Assert.Equal(Path.Combine("task", "do", (task + 10000) + "_フォルダ"), Assert.Single(opened(1)));
             Assert.True(Directory.Exists(Path.Combine("task", "do", (task + 10000) + "_フォルダ")));
         }
+
+        [Fact]
+        public void NotesKeepTheSetHeightAndWidth()
+        {
+            insertTask(HlcConst.HLC_TYPE_CODE_TASK, "付箋", "", "");
+            HlcMainVO setting = dbMng.getHlcMain(0);
+            setting.COMMENT = setting.COMMENT.Replace("fusenHeight=300", "fusenHeight=120");
+            dbMng.updateHlcMain(setting);
+            using (FormFusenList form = new FormFusenList())
+            {
+                form.Show();
+                Control.ControlCollection notes = field<FlowLayoutPanel>(form, "flowLayoutPanelFusen").Controls;
+                int width = notes[0].Width;
+                // 一括で閉じて更新すると閉じたまま、開くと設定の高さ
+                invoke(form, "ButtonExpand_Click", null, EventArgs.Empty);
+                invoke(form, "ButtonUpdate_Click", null, EventArgs.Empty);
+                Assert.Equal(25, notes[0].Height);
+                invoke(form, "ButtonExpand_Click", null, EventArgs.Empty);
+                Assert.Equal(120, notes[0].Height);
+                Assert.Equal(width, notes[0].Width);
+            }
+        }
     }
 }

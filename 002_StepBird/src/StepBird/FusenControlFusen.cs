@@ -41,6 +41,7 @@ namespace StepBird
         public FusenControlFusen(FormFusenList formFusenList, DbMng dbMng, int trxID, bool isExpand)
         {
             InitializeComponent();
+            HlcCommon.setFusenFixedSize(this);
             this.dbMng = dbMng;
             this.formFusenList = formFusenList;
             // Replaces the 250 default with the configured open height.

@@ -25,6 +25,7 @@ namespace StepBird
         {
             InitializeComponent();
             HlcCommon.setGridMouseEvent(dataGridViewMap);
+            HlcCommon.setFusenFixedSize(this);
             this.dbMng = dbMng;
             this.formFusenList = formFusenList;
             this.isExpand = isExpand;

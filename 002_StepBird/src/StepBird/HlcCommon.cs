@@ -336,6 +336,19 @@ namespace StepBird
         }
 
         /// <summary>
+        /// 付箋をコードで設定した幅・高さのままにする
+        /// </summary>
+        /// <param name="fusen">付箋</param>
+        public static void setFusenFixedSize(UserControl fusen)
+        {
+            // Mono は AutoSize の付箋を四辺アンカーのコメント欄に合わせて広げ、設定した幅・高さを上書きするため、自動サイズを切る
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                fusen.AutoSize = false;
+            }
+        }
+
+        /// <summary>
         /// 文字セルのセル内容イベントを発生させる
         /// </summary>
         /// <param name="dataGridView">一覧</param>
