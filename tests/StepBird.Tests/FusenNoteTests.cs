@@ -93,5 +93,31 @@ namespace StepBird.Tests
                 Assert.Equal(width, notes[0].Width);
             }
         }
+
+        [Fact]
+        public void NoteKeepsWhatTheEditorApplied()
+        {
+            int task = insertTask(HlcConst.HLC_TYPE_CODE_TASK, "旧", "", "");
+            HlcMainVO setting = dbMng.getHlcMain(0);
+            setting.COMMENT = setting.COMMENT.Replace("isProMode=False", "isProMode=True");
+            dbMng.updateHlcMain(setting);
+            using (FormFusenList form = new FormFusenList())
+            {
+                FusenControlFusen note = (FusenControlFusen)field<FlowLayoutPanel>(form, "flowLayoutPanelFusen").Controls[0];
+                // 読み込み後の自動保存を済ませる
+                invoke(note, "TimerUpdate_Tick", null, EventArgs.Empty);
+                invoke(note, "TimerUpdate_Tick", null, EventArgs.Empty);
+                invoke(note, "dispEditWindow");
+                FormTrxEdit edit = HlcCommon.formTrxEditDict[task];
+                field<TextBox>(edit, "textBoxTitle").Text = "新";
+                field<ComboBox>(edit, "comboBoxLvl").Text = "1";
+                invoke(edit, "ButtonApply_Click", null, EventArgs.Empty);
+                invoke(edit, "ButtonCancel_Click", null, EventArgs.Empty);
+                invoke(note, "dispEditWindow");
+                Assert.Equal("新", dbMng.getHlcTrx(task).TITLE);
+                Assert.Equal(1, dbMng.getHlcTrx(task).LVL);
+                Assert.Equal("新", field<TextBox>(HlcCommon.formTrxEditDict[task], "textBoxTitle").Text);
+            }
+        }
     }
 }

@@ -383,8 +383,11 @@ namespace StepBird
         /// </summary>
         private void dispEditWindow()
         {
-            // 編集内容を保存する
-            updateFusenInfo();
+            // 未保存の編集がある時（保存タイマー動作中）だけ編集内容を保存する
+            if (this.timerUpdate.Enabled)
+            {
+                updateFusenInfo();
+            }
             // 保存終わったら、詳細入力画面を出す。
             if (this.formTrxEdit == null || this.formTrxEdit.IsDisposed)
             {   // フォームが閉じていたら開ける

@@ -324,9 +324,12 @@ namespace StepBird
 
         private void dispEditWindow(HlcTrxVO tgthHlcTrxVO)
         {
-            // Pending title edits are saved first, so the record is stored with the current title
-            // before the editor opens on it by ID.
-            this.updateFusenInfo();
+            // Pending title edits (the save timer is running) are saved first, so the record is
+            // stored with the current title before the editor opens on it by ID.
+            if (this.timerUpdate.Enabled)
+            {
+                this.updateFusenInfo();
+            }
             HlcCommon.openTrxEdit(this, this.dbMng, tgthHlcTrxVO.ID);
         }
 
