@@ -71,5 +71,53 @@ namespace StepBird.Tests
             Assert.Equal(Path.Combine("task", "do", (task + 10000) + "_フォルダ"), Assert.Single(opened(1)));
             Assert.True(Directory.Exists(Path.Combine("task", "do", (task + 10000) + "_フォルダ")));
         }
+
+        [Fact]
+        public void NotesKeepTheSetHeightAndWidth()
+        {
+            insertTask(HlcConst.HLC_TYPE_CODE_TASK, "付箋", "", "");
+            HlcMainVO setting = dbMng.getHlcMain(0);
+            setting.COMMENT = setting.COMMENT.Replace("fusenHeight=300", "fusenHeight=120");
+            dbMng.updateHlcMain(setting);
+            using (FormFusenList form = new FormFusenList())
+            {
+                form.Show();
+                Control.ControlCollection notes = field<FlowLayoutPanel>(form, "flowLayoutPanelFusen").Controls;
+                int width = notes[0].Width;
+                // 一括で閉じて更新すると閉じたまま、開くと設定の高さ
+                invoke(form, "ButtonExpand_Click", null, EventArgs.Empty);
+                invoke(form, "ButtonUpdate_Click", null, EventArgs.Empty);
+                Assert.Equal(25, notes[0].Height);
+                invoke(form, "ButtonExpand_Click", null, EventArgs.Empty);
+                Assert.Equal(120, notes[0].Height);
+                Assert.Equal(width, notes[0].Width);
+            }
+        }
+
+        [Fact]
+        public void NoteKeepsWhatTheEditorApplied()
+        {
+            int task = insertTask(HlcConst.HLC_TYPE_CODE_TASK, "旧", "", "");
+            HlcMainVO setting = dbMng.getHlcMain(0);
+            setting.COMMENT = setting.COMMENT.Replace("isProMode=False", "isProMode=True");
+            dbMng.updateHlcMain(setting);
+            using (FormFusenList form = new FormFusenList())
+            {
+                FusenControlFusen note = (FusenControlFusen)field<FlowLayoutPanel>(form, "flowLayoutPanelFusen").Controls[0];
+                // 読み込み後の自動保存を済ませる
+                invoke(note, "TimerUpdate_Tick", null, EventArgs.Empty);
+                invoke(note, "TimerUpdate_Tick", null, EventArgs.Empty);
+                invoke(note, "dispEditWindow");
+                FormTrxEdit edit = HlcCommon.formTrxEditDict[task];
+                field<TextBox>(edit, "textBoxTitle").Text = "新";
+                field<ComboBox>(edit, "comboBoxLvl").Text = "1";
+                invoke(edit, "ButtonApply_Click", null, EventArgs.Empty);
+                invoke(edit, "ButtonCancel_Click", null, EventArgs.Empty);
+                invoke(note, "dispEditWindow");
+                Assert.Equal("新", dbMng.getHlcTrx(task).TITLE);
+                Assert.Equal(1, dbMng.getHlcTrx(task).LVL);
+                Assert.Equal("新", field<TextBox>(HlcCommon.formTrxEditDict[task], "textBoxTitle").Text);
+            }
+        }
     }
 }
