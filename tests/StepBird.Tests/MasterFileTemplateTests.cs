@@ -54,5 +54,40 @@ namespace StepBird.Tests
             }
             Assert.Equal(dir, Assert.Single(opened(1)));
         }
+
+        [Fact]
+        public void SearchBoxKeepsTheFocusWhileTyping()
+        {
+            insertMaster(HlcConst.HLC_TYPE_CODE_TASK, "CUSTOMER visit");
+            insertMaster(HlcConst.HLC_TYPE_CODE_TASK, "other");
+            using (FormAddTrxList form = new FormAddTrxList(null, dbMng))
+            {
+                form.Show();
+                TextBox search = field<TextBox>(form, "textBoxSeatchStr");
+                search.Focus();
+                // 1文字ずつ入力する（Mono では2回目の再バインドで一覧がフォーカスを取っていた）
+                search.Text = "C";
+                search.Text = "CU";
+                Assert.True(search.Focused);
+                Assert.Single(field<DataGridView>(form, "dataGridViewMap").Rows);
+            }
+        }
+
+        [Fact]
+        public void TemplateFillsThePlaceholderInTaskTitles()
+        {
+            dbMng.insertHlcMain(new HlcMainVO { HLC_TYPE_CODE = HlcConst.HLC_TYPE_CODE_TASK, LVL = 3, TITLE = "Visit [CUSTOMER]", TAG = "", COMMENT = "[CUSTOMER]=Globex", DO_DATE = "" });
+            using (FormFusenList list = new FormFusenList())
+            using (FormAddTrxList form = new FormAddTrxList(list, dbMng))
+            {
+                field<DataGridView>(form, "dataGridViewMap").Rows[0].Cells[0].Value = true;
+                // 置換値の一覧と完了メッセージに OK で答える
+                using (answer(DialogResult.OK))
+                {
+                    invoke(form, "ButtonAddTrx_Click", null, EventArgs.Empty);
+                }
+            }
+            Assert.Equal("Visit Globex", dbMng.getHlcTrx(dbMng.getLatestTableTrx("HLC_TRX")).TITLE);
+        }
     }
 }

@@ -174,6 +174,11 @@ namespace StepBird
         private void TextBoxSeatchStr_TextChanged(object sender, EventArgs e)
         {
             this.doSearch();
+            // Mono は再バインドした一覧が先頭セルを選択してフォーカスを取るため、入力中の検索欄に戻す
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                this.textBoxSeatchStr.Focus();
+            }
         }
 
         private void CheckBoxContainDone_CheckedChanged(object sender, EventArgs e)
@@ -513,7 +518,7 @@ namespace StepBird
                     if (commentMap.ContainsKey(hlcMainId))
                     {
                         // tmpDicに置換
-                        title = HlcCommon.getMasterToTrxComment(titleMap[hlcMainId]);
+                        title = titleMap[hlcMainId];
                         addComment = HlcCommon.getMasterToTrxComment(commentMap[hlcMainId]);
                         // AppendLine adds a line break even for an empty comment, so this holds
                         // whenever at least one row is checked.
@@ -621,8 +626,8 @@ namespace StepBird
                     title = dgr.Cells["TITLE"].Value.ToString();
                     comment = dgr.Cells["COMMENT"].Value.ToString();
                     int.Parse(dgr.Cells["CYCLE_DT"].Value.ToString());
-                    // Unlike the template path, the title here is not passed through
-                    // getMasterToTrxComment, and no placeholder is replaced.
+                    // As on the template path, the title is not passed through
+                    // getMasterToTrxComment. Unlike there, no placeholder is replaced.
                     comment = HlcCommon.getMasterToTrxComment(comment);
                     // doDate is always empty on this path, so no cycle date is set.
                     this.dbMng.insertCopyTrx(hlcMainId, doDate, "", "", "", "", "", prgStsCd, title, comment);
