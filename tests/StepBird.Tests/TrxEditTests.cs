@@ -23,6 +23,16 @@ namespace StepBird.Tests
         }
 
         [Fact]
+        public void CommentSplitPanesEndWhereTheHeadlineListsBegin()
+        {
+            using (FormTrxEdit form = openTrxEdit("t", ""))
+            {
+                Assert.InRange(field<SplitContainer>(form, "splitContainer3").Right, 0, field<ListBox>(form, "listBoxMarkDownTitle").Left);
+                Assert.InRange(field<SplitContainer>(form, "splitContainer4").Right, 0, field<ListBox>(form, "listBoxMarkDownMasterTitle").Left);
+            }
+        }
+
+        [Fact]
         public void ActiveOverAnHourLogsTheWholeSpan()
         {
             using (FormTrxEdit form = openTrxEdit("t", ""))

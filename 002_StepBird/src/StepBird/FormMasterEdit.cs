@@ -85,6 +85,7 @@ namespace StepBird {
             setNameToResouces();
             HlcCommon.setGridMouseEvent(dataGridViewMap);
             HlcCommon.setGridMouseEvent(dataGridViewTrxLog);
+            HlcCommon.fitSplitContainer(splitContainer2, listBoxMarkDownTitle);
 
             //参照渡し用オブジェクトのセット処理
             this.masterEditIf = masterEditIf;

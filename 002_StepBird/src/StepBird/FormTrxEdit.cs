@@ -186,6 +186,8 @@ namespace StepBird
             setNameToResouces();
             HlcCommon.setGridMouseEvent(dataGridViewMap);
             HlcCommon.setGridMouseEvent(dataGridViewTemp);
+            HlcCommon.fitSplitContainer(splitContainer3, listBoxMarkDownTitle);
+            HlcCommon.fitSplitContainer(splitContainer4, listBoxMarkDownMasterTitle);
             this.trxEditIf = trxEditIf;
             this.dbMng = dbMng;
             this.hlcTrxVO = hlcTrxVO;

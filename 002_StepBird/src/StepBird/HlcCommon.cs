@@ -336,6 +336,19 @@ namespace StepBird
         }
 
         /// <summary>
+        /// 分割パネルを横の一覧の左端・下端までに収める（Mono は入れ子の分割パネルをフォームの倍率で縮めないため）
+        /// </summary>
+        /// <param name="splitContainer">分割パネル</param>
+        /// <param name="listBox">右横の一覧</param>
+        public static void fitSplitContainer(SplitContainer splitContainer, ListBox listBox)
+        {
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                splitContainer.Size = new Size(listBox.Left - splitContainer.Left, listBox.Bottom - splitContainer.Top);
+            }
+        }
+
+        /// <summary>
         /// 文字セルのセル内容イベントを発生させる
         /// </summary>
         /// <param name="dataGridView">一覧</param>
