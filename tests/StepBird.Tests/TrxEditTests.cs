@@ -33,6 +33,18 @@ namespace StepBird.Tests
         }
 
         [Fact]
+        public void MasterHeadlinesFollowTheMasterLevelAfterAMasterSearch()
+        {
+            using (FormTrxEdit form = openTrxEdit("t", ""))
+            {
+                field<TextBox>(form, "textBoxMasterComment").Text = "# a\r\n## b\r\n### c";
+                field<ComboBox>(form, "comboBoxHeadlineMasterDispLevel").SelectedIndex = 0;
+                invoke(form, "textBoxCommentMstSearch_KeyDown", null, new KeyEventArgs(Keys.Return));
+                Assert.Equal(1, field<ListBox>(form, "listBoxMarkDownMasterTitle").Items.Count);
+            }
+        }
+
+        [Fact]
         public void ActiveOverAnHourLogsTheWholeSpan()
         {
             using (FormTrxEdit form = openTrxEdit("t", ""))

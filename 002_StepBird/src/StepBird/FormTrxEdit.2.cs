@@ -156,7 +156,7 @@ namespace StepBird {
             setCommentEdit();
             HlcCommon.setMarkDown(textBoxComment.Text, ref richTextBoxMarkDownComment, ref listBoxMarkDownTitle, textBoxCommentSearch.Text, int.Parse(comboBoxHeadlineDispLevel.SelectedItem.ToString()));
             setMasterCommentEdit();
-            HlcCommon.setMarkDown(textBoxMasterComment.Text, ref richTextBoxMarkDownMasterComment, ref listBoxMarkDownMasterTitle, textBoxCommentMstSearch.Text, int.Parse(comboBoxHeadlineDispLevel.SelectedItem.ToString()));
+            HlcCommon.setMarkDown(textBoxMasterComment.Text, ref richTextBoxMarkDownMasterComment, ref listBoxMarkDownMasterTitle, textBoxCommentMstSearch.Text, int.Parse(comboBoxHeadlineMasterDispLevel.SelectedItem.ToString()));
 
             dispMessage("");
         }

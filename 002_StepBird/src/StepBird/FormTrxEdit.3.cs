@@ -200,9 +200,7 @@ namespace StepBird
         {
             // 表示設定
             setMasterCommentEdit();
-            // The master headline list uses the task's search word and the task's headline level
-            // here.
-            HlcCommon.setMarkDown(textBoxMasterComment.Text, ref richTextBoxMarkDownMasterComment, ref listBoxMarkDownMasterTitle, textBoxCommentSearch.Text, int.Parse(comboBoxHeadlineDispLevel.SelectedItem.ToString()));
+            HlcCommon.setMarkDown(textBoxMasterComment.Text, ref richTextBoxMarkDownMasterComment, ref listBoxMarkDownMasterTitle, textBoxCommentMstSearch.Text, int.Parse(comboBoxHeadlineMasterDispLevel.SelectedItem.ToString()));
         }
 
         /// <summary>
@@ -963,7 +961,7 @@ namespace StepBird
                 textBoxCommentMstNowSearchWordCount = 0;
                 textBoxCommentMstNowSearchCount = 0;
                 // マークダウンリストの記事見出し更新
-                HlcCommon.setMarkDown(textBoxMasterComment.Text, ref richTextBoxMarkDownMasterComment, ref listBoxMarkDownMasterTitle, textBoxCommentMstSearch.Text, int.Parse(comboBoxHeadlineDispLevel.SelectedItem.ToString()));
+                HlcCommon.setMarkDown(textBoxMasterComment.Text, ref richTextBoxMarkDownMasterComment, ref listBoxMarkDownMasterTitle, textBoxCommentMstSearch.Text, int.Parse(comboBoxHeadlineMasterDispLevel.SelectedItem.ToString()));
                 // 次検索
                 buttonTextBoxCommentMstSearchNext_Click(sender, e);
             }

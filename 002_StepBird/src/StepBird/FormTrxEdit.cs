@@ -335,10 +335,7 @@ namespace StepBird
                 // master comment string.
                 if (!textBoxMasterComment.Equals(hlcMainVO.COMMENT))
                 {
-                    // The master preview takes its highlight word from the main comment search box
-                    // and its heading depth from the main level combo, not from the master's own
-                    // search box and combo.
-                    HlcCommon.setMarkDown(textBoxMasterComment.Text, ref richTextBoxMarkDownMasterComment, ref listBoxMarkDownMasterTitle, textBoxCommentSearch.Text, Int32.Parse(comboBoxHeadlineDispLevel.SelectedItem.ToString()));
+                    HlcCommon.setMarkDown(textBoxMasterComment.Text, ref richTextBoxMarkDownMasterComment, ref listBoxMarkDownMasterTitle, textBoxCommentMstSearch.Text, Int32.Parse(comboBoxHeadlineMasterDispLevel.SelectedItem.ToString()));
                 }
             }
         }
