@@ -11,15 +11,15 @@ namespace StepBird.Tests
         public void MailButtonsOpenTheMailAndComposeOne()
         {
             recordOpener();
-            using (FormTrxEdit form = openTrxEdit("t", "MAIL_ID=m1"))
+            using (FormTrxEdit form = openTrxEdit("Report Q3", "MAIL_ID=m1"))
             {
                 invoke(field<Button>(form, "buttonOpenMail"), "OnClick", EventArgs.Empty);
                 invoke(field<Button>(form, "buttonMakeMail"), "OnClick", EventArgs.Empty);
-                Assert.StartsWith("MAIL_TITLE=t", field<TextBox>(form, "textBoxComment").Text);
+                Assert.Matches(@"^MAIL_TITLE=Report Q3 \d{4}-\d\d-\d\d \d\d:\d\d:\d\d\r?\nMAIL_ID=", field<TextBox>(form, "textBoxComment").Text);
             }
             string[] targets = opened(2);
             Assert.Contains("https://mail.google.com/mail/u/0/#inbox/m1", targets);
-            Assert.Contains(targets, url => url.Contains("&su=t"));
+            Assert.Contains(targets, url => url.EndsWith("&su=Report%20Q3&body="));
         }
 
         [Fact]

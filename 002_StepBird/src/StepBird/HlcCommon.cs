@@ -435,6 +435,11 @@ namespace StepBird
             string[] rowWord = { "\r\n", "\n" };
             // The text is split on CRLF or a lone LF (Enter typed on Mono).
             List<string> enableRowList = templateComment.Split(rowWord, StringSplitOptions.None).ToList();
+            // 最後の改行の後ろは行ではないため除く（複数行取得で最後の値に改行を付けない）
+            if (enableRowList.Last().Length == 0)
+            {
+                enableRowList.RemoveAt(enableRowList.Count - 1);
+            }
             string regParam = "";
             foreach (string rtLine in enableRowList)
             {
