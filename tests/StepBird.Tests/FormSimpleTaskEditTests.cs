@@ -64,6 +64,20 @@ namespace StepBird.Tests
         }
 
         [Fact]
+        public void CommentIsReadOnlyForAnExistingTaskOnly()
+        {
+            using (FormTrxEdit trxEdit = openTrxEdit("task", ""))
+            {
+                TextBox comment = field<TextBox>(pressAltE(trxEdit, "E:old\r\n L=1 \r\nbody", 0), "textBoxComment");
+                Assert.Equal(new object[] { "body\r\n", true }, new object[] { comment.Text, comment.ReadOnly });
+            }
+            using (FormTrxEdit trxEdit = openTrxEdit("task", ""))
+            {
+                Assert.False(field<TextBox>(pressAltE(trxEdit, "memo\r\n", 6), "textBoxComment").ReadOnly);
+            }
+        }
+
+        [Fact]
         public void EmptyTitleIsRefusedAndCancelLeavesTheComment()
         {
             using (FormTrxEdit trxEdit = openTrxEdit("task", ""))

@@ -98,6 +98,8 @@ namespace StepBird
             setDateToPicker(simpleTaskVO.SIMPLE_TO_DT, dateTimePickerDateTo);
             setDateToPicker(simpleTaskVO.SIMPLE_UP_TICKET_DT, dateTimePickerUpTicketDate);
             textBoxComment.Text = simpleTaskVO.SIMPLE_TASK_COMMENT;
+            // 既存のシンプルタスクはコメントを書き換えない（makeSimpleTaskStr）ため、読み取り専用で表示する
+            textBoxComment.ReadOnly = simpleTaskVO.SIMPLE_TASK_TARGET_LINE > 0;
         }
 
         private void setFormToSimpleTaskVO()
