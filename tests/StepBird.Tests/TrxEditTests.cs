@@ -11,15 +11,37 @@ namespace StepBird.Tests
         public void MailButtonsOpenTheMailAndComposeOne()
         {
             recordOpener();
-            using (FormTrxEdit form = openTrxEdit("t", "MAIL_ID=m1"))
+            using (FormTrxEdit form = openTrxEdit("Report Q3", "MAIL_ID=m1"))
             {
                 invoke(field<Button>(form, "buttonOpenMail"), "OnClick", EventArgs.Empty);
                 invoke(field<Button>(form, "buttonMakeMail"), "OnClick", EventArgs.Empty);
-                Assert.StartsWith("MAIL_TITLE=t", field<TextBox>(form, "textBoxComment").Text);
+                Assert.Matches(@"^MAIL_TITLE=Report Q3 \d{4}-\d\d-\d\d \d\d:\d\d:\d\d\r?\nMAIL_ID=", field<TextBox>(form, "textBoxComment").Text);
             }
             string[] targets = opened(2);
             Assert.Contains("https://mail.google.com/mail/u/0/#inbox/m1", targets);
-            Assert.Contains(targets, url => url.Contains("&su=t"));
+            Assert.Contains(targets, url => url.EndsWith("&su=Report%20Q3&body="));
+        }
+
+        [Fact]
+        public void CommentSplitPanesEndWhereTheHeadlineListsBegin()
+        {
+            using (FormTrxEdit form = openTrxEdit("t", ""))
+            {
+                Assert.InRange(field<SplitContainer>(form, "splitContainer3").Right, 0, field<ListBox>(form, "listBoxMarkDownTitle").Left);
+                Assert.InRange(field<SplitContainer>(form, "splitContainer4").Right, 0, field<ListBox>(form, "listBoxMarkDownMasterTitle").Left);
+            }
+        }
+
+        [Fact]
+        public void MasterHeadlinesFollowTheMasterLevelAfterAMasterSearch()
+        {
+            using (FormTrxEdit form = openTrxEdit("t", ""))
+            {
+                field<TextBox>(form, "textBoxMasterComment").Text = "# a\r\n## b\r\n### c";
+                field<ComboBox>(form, "comboBoxHeadlineMasterDispLevel").SelectedIndex = 0;
+                invoke(form, "textBoxCommentMstSearch_KeyDown", null, new KeyEventArgs(Keys.Return));
+                Assert.Equal(1, field<ListBox>(form, "listBoxMarkDownMasterTitle").Items.Count);
+            }
         }
 
         [Fact]

@@ -349,6 +349,19 @@ namespace StepBird
         }
 
         /// <summary>
+        /// 分割パネルを横の一覧の左端・下端までに収める（Mono は入れ子の分割パネルをフォームの倍率で縮めないため）
+        /// </summary>
+        /// <param name="splitContainer">分割パネル</param>
+        /// <param name="listBox">右横の一覧</param>
+        public static void fitSplitContainer(SplitContainer splitContainer, ListBox listBox)
+        {
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                splitContainer.Size = new Size(listBox.Left - splitContainer.Left, listBox.Bottom - splitContainer.Top);
+            }
+        }
+
+        /// <summary>
         /// 文字セルのセル内容イベントを発生させる
         /// </summary>
         /// <param name="dataGridView">一覧</param>
@@ -435,6 +448,11 @@ namespace StepBird
             string[] rowWord = { "\r\n", "\n" };
             // The text is split on CRLF or a lone LF (Enter typed on Mono).
             List<string> enableRowList = templateComment.Split(rowWord, StringSplitOptions.None).ToList();
+            // 最後の改行の後ろは行ではないため除く（複数行取得で最後の値に改行を付けない）
+            if (enableRowList.Last().Length == 0)
+            {
+                enableRowList.RemoveAt(enableRowList.Count - 1);
+            }
             string regParam = "";
             foreach (string rtLine in enableRowList)
             {
