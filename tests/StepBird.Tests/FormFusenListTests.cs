@@ -12,9 +12,7 @@ namespace StepBird.Tests
         [Fact]
         public void StartReadsSettingsAndMainMemo()
         {
-            HlcMainVO setting = dbMng.getHlcMain(0);
-            setting.COMMENT = setting.COMMENT.Replace("fusenWidth=300", "fusenWidth=280");
-            dbMng.updateHlcMain(setting);
+            setSetting("fusenWidth=300", "fusenWidth=280");
             HlcTrxVO memo = dbMng.getHlcTrx(1);
             memo.ACT_COMMENT = "メインメモ";
             dbMng.updateHlcTrx(memo);
@@ -66,9 +64,7 @@ namespace StepBird.Tests
         public void ScheduleEditSavesTheNewDueDate()
         {
             int task = insertTask(HlcConst.HLC_TYPE_CODE_TASK, "期限切れ", "", "2020/01/01 00:00:00");
-            HlcMainVO setting = dbMng.getHlcMain(0);
-            setting.COMMENT = setting.COMMENT.Replace("isProMode=False", "isProMode=True");
-            dbMng.updateHlcMain(setting);
+            setSetting("isProMode=False", "isProMode=True");
             using (FormFusenList form = new FormFusenList())
             {
                 invoke(form, "scheduleToolStripMenuItem_Click", null, EventArgs.Empty);

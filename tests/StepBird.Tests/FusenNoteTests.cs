@@ -25,9 +25,7 @@ namespace StepBird.Tests
         [Fact]
         public void NewGroupKeepsItsTitle()
         {
-            HlcMainVO setting = dbMng.getHlcMain(0);
-            setting.COMMENT = setting.COMMENT.Replace("isGroupMode=False", "isGroupMode=True");
-            dbMng.updateHlcMain(setting);
+            setSetting("isGroupMode=False", "isGroupMode=True");
             using (FormFusenList form = new FormFusenList())
             {
                 field<TextBox>(form, "textBoxSeatchStr").Text = "会議";
@@ -76,9 +74,7 @@ namespace StepBird.Tests
         public void NotesKeepTheSetHeightAndWidth()
         {
             insertTask(HlcConst.HLC_TYPE_CODE_TASK, "付箋", "", "");
-            HlcMainVO setting = dbMng.getHlcMain(0);
-            setting.COMMENT = setting.COMMENT.Replace("fusenHeight=300", "fusenHeight=120");
-            dbMng.updateHlcMain(setting);
+            setSetting("fusenHeight=300", "fusenHeight=120");
             using (FormFusenList form = new FormFusenList())
             {
                 form.Show();
@@ -98,9 +94,7 @@ namespace StepBird.Tests
         public void NoteKeepsWhatTheEditorApplied()
         {
             int task = insertTask(HlcConst.HLC_TYPE_CODE_TASK, "旧", "", "");
-            HlcMainVO setting = dbMng.getHlcMain(0);
-            setting.COMMENT = setting.COMMENT.Replace("isProMode=False", "isProMode=True");
-            dbMng.updateHlcMain(setting);
+            setSetting("isProMode=False", "isProMode=True");
             using (FormFusenList form = new FormFusenList())
             {
                 FusenControlFusen note = (FusenControlFusen)field<FlowLayoutPanel>(form, "flowLayoutPanelFusen").Controls[0];

@@ -38,6 +38,14 @@ namespace StepBird.Tests
             return dbMng.getLatestTableTrx("HLC_TRX");
         }
 
+        /// <summary>設定（HLC_MAIN 0 の COMMENT）の項目を書き換える</summary>
+        protected void setSetting(string oldItem, string newItem)
+        {
+            HlcMainVO setting = dbMng.getHlcMain(0);
+            setting.COMMENT = setting.COMMENT.Replace(oldItem, newItem);
+            dbMng.updateHlcMain(setting);
+        }
+
         /// <summary>マスターを登録し、その ID を返す</summary>
         protected int insertMaster(int hlcTypeCode, string title)
         {
