@@ -40,7 +40,7 @@ namespace StepBird.Tests
                 field<TextBox>(form, "textBoxMasterComment").Text = "# a\r\n## b\r\n### c";
                 field<ComboBox>(form, "comboBoxHeadlineMasterDispLevel").SelectedIndex = 0;
                 invoke(form, "textBoxCommentMstSearch_KeyDown", null, new KeyEventArgs(Keys.Return));
-                Assert.Equal(1, field<ListBox>(form, "listBoxMarkDownMasterTitle").Items.Count);
+                Assert.Single(field<ListBox>(form, "listBoxMarkDownMasterTitle").Items);
             }
         }
 
