@@ -45,6 +45,25 @@ namespace StepBird.Tests
         }
 
         [Fact]
+        public void ActivationReReadsTheMasterCommentOnlyOfATaskWithAMaster()
+        {
+            using (FormTrxEdit form = openTrxEdit("t", ""))
+            {
+                TextBox masterComment = field<TextBox>(form, "textBoxMasterComment");
+                invoke(form, "FormTrxEdit_Activated", form, EventArgs.Empty);
+                invoke(form, "FormTrxEdit_Activated", form, EventArgs.Empty);
+                Assert.Equal("", masterComment.Text);
+
+                HlcMainVO master = dbMng.getHlcMain(insertMaster(HlcConst.HLC_TYPE_CODE_TASK, "m"));
+                form.submit(master);
+                master.COMMENT = "changed";
+                dbMng.updateHlcMain(master);
+                invoke(form, "FormTrxEdit_Activated", form, EventArgs.Empty);
+                Assert.Equal("changed", masterComment.Text);
+            }
+        }
+
+        [Fact]
         public void ActiveOverAnHourLogsTheWholeSpan()
         {
             using (FormTrxEdit form = openTrxEdit("t", ""))

@@ -186,7 +186,7 @@ namespace StepBird {
             // stays empty.
             if (HlcCommon.configVO.isDispTaskStartDate) {
                 DateTime operateDatetime = DateTime.Now.ToLocalTime();
-                stDt_From = operateDatetime.ToString();
+                stDt_From = operateDatetime.ToString("yyyy/MM/dd HH:mm:ss");
             }
 
             selectHlcId = HlcConst.HLC_ID_LINK_ALL;
@@ -460,9 +460,9 @@ namespace StepBird {
             int selectHlcId = HlcConst.HLC_ID_LINK_ALL;
 
             DateTime operateDatetime = DateTime.Now.ToLocalTime();
-            // The current local time, in the culture's default format, goes in as simpleDate. The
+            // The current local time, in the stored format (yyyy/MM/dd HH:mm:ss), goes in as simpleDate. The
             // last argument is 1 here, where the list queries pass 0.
-            simpleDate = operateDatetime.ToString();
+            simpleDate = operateDatetime.ToString("yyyy/MM/dd HH:mm:ss");
 
             DataTable dataTable = dbMng.getHlcTrxList(  dispActTypeCode, 
                                                         dispActSubCode, 

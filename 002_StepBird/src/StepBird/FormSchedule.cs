@@ -165,7 +165,7 @@ namespace StepBird
             string actDtmStr = "";
             int hlcIdLink = HlcConst.HLC_ID_LINK_ALL;
             DateTime now = DateTime.Now.ToLocalTime();
-            actDtmStr = now.ToString();
+            actDtmStr = now.ToString("yyyy/MM/dd HH:mm:ss");
             this.dataGridViewMap.DataSource = dbMng.getHlcTrxList(day, monde, hlcTypeCode, hlcSubTypeCode, prgStsCode, sort, strtDtmStr, timeStr, endDtmStr, planDtm, limitDtm, actDtmStr, hlcIdLink, 1);
         }
 

@@ -103,7 +103,7 @@ namespace StepBird
             if (HlcCommon.configVO.isDispTaskStartDate)
             {
                 DateTime dt = DateTime.Now.ToLocalTime();
-                startFromDt = dt.ToString();
+                startFromDt = dt.ToString("yyyy/MM/dd HH:mm:ss");
             }
 
             string finishFromDate = "";
