@@ -460,8 +460,8 @@ namespace StepBird {
             int selectHlcId = HlcConst.HLC_ID_LINK_ALL;
 
             DateTime operateDatetime = DateTime.Now.ToLocalTime();
-            // The current local time, in the stored format (yyyy/MM/dd HH:mm:ss), goes in as simpleDate. The
-            // last argument is 1 here, where the list queries pass 0.
+            // The current local time, in the stored format (yyyy/MM/dd HH:mm:ss), goes in as
+            // simpleDate. The last argument is 1 here, where the list queries pass 0.
             simpleDate = operateDatetime.ToString("yyyy/MM/dd HH:mm:ss");
 
             DataTable dataTable = dbMng.getHlcTrxList(  dispActTypeCode, 

@@ -702,8 +702,8 @@ namespace StepBird
             labelBigTitle.Visible = false;
             // isFirstDisplayed is still false on the first activation, so the master comment is
             // re-read only from the second activation on. This picks up changes saved from the
-            // master window while this one was in the background. A task without a master (PARENT_ID 0,
-            // the settings row) keeps its empty master comment.
+            // master window while this one was in the background. A task without a master
+            // (PARENT_ID 0, the settings row) keeps its empty master comment.
             if (isFirstDisplayed && !hlcTrxVO.PARENT_ID.Equals(0))
             {
                 hlcMainVO = dbMng.getHlcMain(hlcTrxVO.PARENT_ID);
