@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using StepBird.AppCore;
 using Xunit;
@@ -66,6 +67,21 @@ namespace StepBird.Tests
             Assert.Equal(HlcConst.PRG_STS_CD_WAIT, saved.PRG_STS_CODE);
             Assert.Equal("2024/04/01 10:00:00", saved.PLAN_DT);
             Assert.Equal("2024/05/01 00:00:00", saved.DO_DT);
+        }
+
+        [Fact]
+        public void OneDigitTypedIntoTheMasterIdIsApplied()
+        {
+            int masterId = insertMaster(HlcConst.HLC_TYPE_CODE_TASK, "master");
+            using (FormTrxEdit form = openTrxEdit("t", ""))
+            {
+                form.Show();
+                // 選択された "0" の上に 1 文字打つ（数値欄の中の文字欄が受け取る）
+                NumericUpDown parentId = field<NumericUpDown>(form, "numericUpDownParentId");
+                parentId.Controls.OfType<TextBox>().Single().Text = masterId.ToString();
+                invoke(form, "ButtonApply_Click", null, EventArgs.Empty);
+                Assert.Equal(masterId, dbMng.getHlcTrx(int.Parse(field<Label>(form, "LabelId").Text)).PARENT_ID);
+            }
         }
 
         [Fact]

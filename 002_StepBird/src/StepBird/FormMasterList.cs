@@ -34,6 +34,7 @@ namespace StepBird
         public FormMasterList(DbMng dbMng)
         {
             InitializeComponent();
+            HlcCommon.setNumericUpDownEdit(numericUpDownId);
 
             // 画面表示文言の設定
             this.setNameToResouces();

@@ -110,7 +110,7 @@ namespace StepBird
                 // The confirmation dialog runs before any database read, so answering No leaves
                 // the task untouched.
                 DialogResult answer = DialogResult.Yes;
-                answer = MessageBox.Show("タスク完了にしますか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
+                answer = MessageBox.Show(this, "タスク完了にしますか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                 if (answer == DialogResult.Yes)
                 {
                     string fusenId = dataGridViewMap.Rows[selectedRowIndex].Cells["ID"].Value.ToString();

@@ -23,6 +23,8 @@ namespace StepBird
         public FormSetting(FormFusenList formFusenList, DbMng dbMng)
         {
             InitializeComponent();
+            HlcCommon.setNumericUpDownEdit(numericUpDownControlWidth);
+            HlcCommon.setNumericUpDownEdit(numericUpDownControlHeight);
 
             setNameToResouces();
 

@@ -188,6 +188,7 @@ namespace StepBird
             HlcCommon.setGridMouseEvent(dataGridViewTemp);
             HlcCommon.fitSplitContainer(splitContainer3, listBoxMarkDownTitle);
             HlcCommon.fitSplitContainer(splitContainer4, listBoxMarkDownMasterTitle);
+            HlcCommon.setNumericUpDownEdit(numericUpDownParentId);
             this.trxEditIf = trxEditIf;
             this.dbMng = dbMng;
             this.hlcTrxVO = hlcTrxVO;

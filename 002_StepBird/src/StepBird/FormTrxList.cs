@@ -25,6 +25,7 @@ namespace StepBird
         public FormTrxList(DbMng dbMng)
         {
             InitializeComponent();
+            HlcCommon.setNumericUpDownEdit(numericUpDownId);
             setNameToResouces();
             this.dbMng = dbMng;
             HlcCommon.setDsToListBox(dbMng.getHlcTrxLink(false, 0), comboBoxTrxLink, "ID", "TITLE", "");

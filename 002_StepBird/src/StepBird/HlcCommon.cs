@@ -362,6 +362,27 @@ namespace StepBird
         }
 
         /// <summary>
+        /// 数値欄に打った文字を .NET と同じく Value に反映させる
+        /// </summary>
+        /// <param name="numericUpDown">数値欄</param>
+        public static void setNumericUpDownEdit(NumericUpDown numericUpDown)
+        {
+            // Mono は同じ文字を書き戻したあと次の入力を書き戻しと取り違え、打った 1 文字目を編集として扱わないため、値と違う文字を編集として印す
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                System.Reflection.PropertyInfo userEdit = typeof(UpDownBase).GetProperty("UserEdit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                numericUpDown.TextChanged += (sender, e) =>
+                {
+                    decimal typed;
+                    if (!(bool)userEdit.GetValue(numericUpDown) && !(decimal.TryParse(numericUpDown.Text, out typed) && typed == numericUpDown.Value))
+                    {
+                        userEdit.SetValue(numericUpDown, true);
+                    }
+                };
+            }
+        }
+
+        /// <summary>
         /// 文字セルのセル内容イベントを発生させる
         /// </summary>
         /// <param name="dataGridView">一覧</param>
