@@ -188,7 +188,7 @@ public class DbMng
 
         dtAdapter.Fill(dt);
 
-        sqlConnection.Dispose();
+        dtAdapter.Dispose();
         return dt;
     }
 
@@ -222,7 +222,7 @@ public class DbMng
 
         dtAdapter.Fill(dt);
 
-        sqlConnection.Dispose();
+        dtAdapter.Dispose();
         return dt;
     }
 
@@ -581,6 +581,8 @@ public class DbMng
 
         dtAdapter.Fill(dt);
 
+        dtAdapter.Dispose();
+        cmd.Dispose();
         return dt;
     }
 

@@ -182,17 +182,19 @@ class DirMng
                     title = title.Replace("<", "_");
                     title = title.Replace(">", "_");
                     title = title.Replace("|", "_");
+                    title = title.Replace("\"", "_");
 
                     try
                     {
-                        // When CreateDirectory fails the message is only written to the console,
-                        // and the unverified path is still returned to the caller.
+                        // When CreateDirectory fails the message is written to the console and
+                        // null is returned, as on the No answer.
                         dir = parOutputDir + Path.DirectorySeparatorChar + string.Format(FORMAT_ID, id) + "_" + title;
                         System.IO.Directory.CreateDirectory(dir);
                     }
                     catch (Exception ex1)
                     {
                         Console.WriteLine(ex1.Message);
+                        dir = null;
                     }
                 }
                 else
@@ -562,6 +564,8 @@ class DirMng
         {
             // 対象ディレクトリのタスク取組ファイル
             fullPathFile = getDirPass(fileInfoVO.DIR_ID, path, true,false);
+            // 作成しなかったフォルダのファイルは開かない
+            if (fullPathFile == null) return resumeMsg;
             fullPathFile = fullPathFile + Path.DirectorySeparatorChar + fileInfoVO.FILE_NAME;
         }
         else if ((int)FileInfoVO.DIR_TYPE.SELECTED_DIR == fileInfoVO.DIR_TYPE_CODE)
@@ -675,8 +679,8 @@ class DirMng
             default:
                 break;
         }
-        // The count and save happen for every type, including the default case and a declined
-        // folder prompt. Only the three edit-error paths skip them.
+        // The count and save happen for every type, including the default case. Only the three
+        // edit-error paths and a task file whose folder was not made skip them.
         fileInfoVO.ACCESS_COUNT = fileInfoVO.ACCESS_COUNT + 1;
         dbMng.updateFileInfo(fileInfoVO);
         return resumeMsg;

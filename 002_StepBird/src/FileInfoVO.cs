@@ -43,6 +43,7 @@ public class FileInfoVO
     {
         this.DIR_ID = DIR_ID;
         this.FILE_NAME = FILE_NAME;
+        this.LVL = LVL;
         this.DIR_TYPE_CODE = DIR_TYPE_CODE;
         this.FILE_TYPE_CODE = FILE_TYPE_CODE;
         this.FILE_FULL_PATH = FILE_FULL_PATH;

@@ -28,6 +28,14 @@ namespace StepBird.Tests
         }
 
         [Fact]
+        public void ActTypeListsLeaveTheConnectionOpen()
+        {
+            dbMng.getActType(false);
+            dbMng.getActSubType(HlcConst.ACT_TYPE_CODE_TASK, false);
+            Assert.Equal("ALL", dbMng.getHlcTrx(1).TITLE);
+        }
+
+        [Fact]
         public void MaxIdOfEmptyTableIsZero()
         {
             Assert.Equal(0, dbMng.getFileInfoIdMax());

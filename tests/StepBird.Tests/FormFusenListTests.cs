@@ -27,6 +27,18 @@ namespace StepBird.Tests
         }
 
         [Fact]
+        public void SearchRebuildReleasesTheOldNotes()
+        {
+            insertTask(HlcConst.HLC_TYPE_CODE_TASK, "note", "", "");
+            using (FormFusenList form = new FormFusenList())
+            {
+                Control note = (Control)field<System.Collections.Generic.List<TrxEditIf>>(form, "fusenControlFusenList")[0];
+                field<TextBox>(form, "textBoxSeatchStr").Text = "no";
+                Assert.True(note.IsDisposed);
+            }
+        }
+
+        [Fact]
         public void TypedMainMemoIsSaved()
         {
             using (FormFusenList form = new FormFusenList())

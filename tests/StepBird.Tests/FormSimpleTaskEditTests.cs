@@ -50,6 +50,17 @@ namespace StepBird.Tests
         }
 
         [Fact]
+        public void SubmitKeepsTheCommentOfATaskWrittenWithoutAnOptionLine()
+        {
+            using (FormTrxEdit trxEdit = openTrxEdit("task", ""))
+            {
+                FormSimpleTaskEdit edit = pressAltE(trxEdit, "E:old\r\nbody\r\n", 0);
+                invoke(edit, "buttonSubmit_Click", null, EventArgs.Empty);
+                Assert.Equal("body\r\n", readBack(trxEdit, "E", 1).SIMPLE_TASK_COMMENT);
+            }
+        }
+
+        [Fact]
         public void NewTaskGoesInAtTheCaretWithTheCallerDefaults()
         {
             using (FormTrxEdit trxEdit = openTrxEdit("task", ""))

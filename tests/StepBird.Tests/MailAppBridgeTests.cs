@@ -59,8 +59,13 @@ namespace StepBird.Tests
                 DataGridViewRow row = Assert.Single(grid.Rows.Cast<DataGridViewRow>());
                 Assert.Equal("s3@example.com", row.Cells["Send"].Value);
 
-                // マウスで押した行のメールを渡す（Mono は行を選択する前に CellClick を発生させる）
+                // 列見出しのクリックではメールを渡さない
                 field<TextBox>(formMail, "textBoxSeatchStr").Text = "";
+                grid.Rows[0].Selected = true;
+                invoke(formMail, "dataGridViewMap_CellClick", grid, new DataGridViewCellEventArgs(grid.Columns["TITLE"].Index, -1));
+                Assert.Null(field<MailInfoVO>(formAdd, "mailInfoVO"));
+
+                // マウスで押した行のメールを渡す（Mono は行を選択する前に CellClick を発生させる）
                 string mailId = grid.Rows[1].Cells["MailID"].Value.ToString();
                 Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns["TITLE"].Index, 1, false);
                 invoke(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0));

@@ -74,6 +74,39 @@ namespace StepBird.Tests
         }
 
         [Fact]
+        public void MasterListAddsNothingWhileItsEditorIsOpen()
+        {
+            using (FormMasterList list = new FormMasterList(dbMng))
+            using (answer(DialogResult.OK))
+            {
+                invoke(list, "buttonAddTask_Click", null, EventArgs.Empty);
+                int added = dbMng.getLatestTableTrx("HLC_MAIN");
+                invoke(list, "buttonAddTask_Click", null, EventArgs.Empty);
+                Assert.Equal(added, dbMng.getLatestTableTrx("HLC_MAIN"));
+            }
+        }
+
+        [Fact]
+        public void TemplateWithoutACycleAddsItsTaskWithoutADate()
+        {
+            insertMaster(HlcConst.HLC_TYPE_CODE_TASK, "plain");
+            dbMng.insertHlcMain(new HlcMainVO { HLC_TYPE_CODE = HlcConst.HLC_TYPE_CODE_TASK, LVL = 3, TITLE = "cycle", TAG = "", COMMENT = "[TEMP_START_DATE]=2030/01/01", DO_DATE = "", CYCLE_DT = 2 });
+            using (FormFusenList list = new FormFusenList())
+            using (FormAddTrxList form = new FormAddTrxList(list, dbMng))
+            {
+                // 一覧は新しいマスターから並ぶ（cycle, plain の順に追加される）
+                foreach (DataGridViewRow row in field<DataGridView>(form, "dataGridViewMap").Rows) row.Cells[0].Value = true;
+                using (answer(DialogResult.OK))
+                {
+                    invoke(form, "ButtonAddTrx_Click", null, EventArgs.Empty);
+                }
+            }
+            int last = dbMng.getLatestTableTrx("HLC_TRX");
+            Assert.StartsWith("2030/01/03", dbMng.getHlcTrx(last - 1).PLAN_DT);
+            Assert.Equal("", dbMng.getHlcTrx(last).PLAN_DT);
+        }
+
+        [Fact]
         public void TemplateFillsThePlaceholderInTaskTitles()
         {
             dbMng.insertHlcMain(new HlcMainVO { HLC_TYPE_CODE = HlcConst.HLC_TYPE_CODE_TASK, LVL = 3, TITLE = "Visit [CUSTOMER]", TAG = "", COMMENT = "[CUSTOMER]=Globex", DO_DATE = "" });

@@ -77,6 +77,79 @@ namespace StepBird.Tests
         }
 
         [Fact]
+        public void TaskWhoseMasterIsMissingOpensAsATaskWithoutAMaster()
+        {
+            HlcTrxVO task = dbMng.getHlcTrx(insertTask(HlcConst.HLC_TYPE_CODE_TASK, "t", "", ""));
+            task.PARENT_ID = 99;
+            dbMng.updateHlcTrx(task);
+            using (FormTrxEdit form = new FormTrxEdit(null, dbMng, dbMng.getHlcTrx(task.ID)))
+            {
+                invoke(form, "FormTrxEdit_Activated", form, EventArgs.Empty);
+                invoke(form, "FormTrxEdit_Activated", form, EventArgs.Empty);
+                Assert.Equal("", field<TextBox>(form, "textBoxMasterComment").Text);
+            }
+        }
+
+        [Fact]
+        public void EmptyTitleKeepsTheTaskAndMasterEditorsOpen()
+        {
+            using (FormTrxEdit form = openTrxEdit("t", ""))
+            using (FormMasterEdit master = new FormMasterEdit(null, dbMng, dbMng.getHlcMain(insertMaster(HlcConst.HLC_TYPE_CODE_TASK, "m"))))
+            {
+                field<TextBox>(form, "textBoxTitle").Text = "";
+                field<TextBox>(master, "textBoxTitle").Text = "";
+                // エラーメッセージを閉じる
+                using (answer(DialogResult.OK))
+                {
+                    invoke(form, "ButtonSubmit_Click", null, EventArgs.Empty);
+                    invoke(master, "ButtonSubmit_Click", null, EventArgs.Empty);
+                }
+                Assert.False(form.IsDisposed);
+                Assert.False(master.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void EachF3PressStepsToTheNextHit()
+        {
+            using (FormTrxEdit form = openTrxEdit("t", "ab ab ab x"))
+            {
+                field<TextBox>(form, "textBoxCommentSearch").Text = "ab";
+                invoke(form, "textBoxComment_KeyDown", null, new KeyEventArgs(Keys.F3));
+                invoke(form, "FormTrxEdit_KeyUp", null, new KeyEventArgs(Keys.F3));
+                invoke(form, "textBoxComment_KeyDown", null, new KeyEventArgs(Keys.F3));
+                Assert.Equal(2, field<int>(form, "textBoxCommentNowSearchCount"));
+            }
+        }
+
+        [Fact]
+        public void LogSearchMovesInTheLogBoxWhileThePreviewIsShown()
+        {
+            using (FormTrxEdit form = openTrxEdit("t", "ab"))
+            {
+                form.Show();
+                field<CheckBox>(form, "checkBoxMarkDown").Checked = true;
+                TextBox log = field<TextBox>(form, "textBoxCommentLog");
+                log.Text = "xx ab yy";
+                field<TextBox>(form, "textBoxCommentLogSearch").Text = "ab";
+                invoke(form, "buttonTextBoxCommentLogSearchNext_Click", null, EventArgs.Empty);
+                Assert.Equal(3, log.SelectionStart);
+            }
+        }
+
+        [Fact]
+        public void PreviewLineOpensOnlyAPathThatExists()
+        {
+            recordOpener();
+            using (RichTextBox preview = new RichTextBox { Text = Path.Combine(workDir, "missing.txt") })
+            {
+                Assert.False(HlcCommon.openSelectLinePath(preview));
+                preview.Text = workDir;
+                Assert.True(HlcCommon.openSelectLinePath(preview));
+            }
+        }
+
+        [Fact]
         public void NewMasterSearchWordStartsFromTheTop()
         {
             using (FormTrxEdit form = openTrxEdit("t", ""))

@@ -510,6 +510,7 @@ namespace StepBird
             {
                 title = "";
                 addComment = "";
+                cycleDate = "";
                 if (dir.Cells[0].Value != null && (bool)dir.Cells[0].Value == true)
                 {
                     hlcMainId = int.Parse(dir.Cells["ID"].Value.ToString());
@@ -539,7 +540,7 @@ namespace StepBird
 
                             // CYCLE_DT is the day offset from the start date. A CYCLE_DT of 3
                             // gives a date three days after the start, and 0 or less leaves
-                            // cycleDate as it was. DateTime.Parse follows the current culture and
+                            // the task without one. DateTime.Parse follows the current culture and
                             // throws FormatException on text it cannot read.
                             lvl = int.Parse(dir.Cells["CYCLE_DT"].Value.ToString());
                             if (!string.IsNullOrEmpty(doDate) && lvl > 0)

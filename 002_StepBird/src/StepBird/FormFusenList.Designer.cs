@@ -365,7 +365,7 @@ namespace StepBird {
             this.dataGridViewMap.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridViewMap.Size = new System.Drawing.Size(367, 564);
             this.dataGridViewMap.TabIndex = 2;
-            this.dataGridViewMap.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewMap_CellDoubleClick);
+            this.dataGridViewMap.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewMap_CellDoubleClick);
             this.dataGridViewMap.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataGridViewMap_KeyDown);
             // 
             // ID

@@ -161,7 +161,9 @@ namespace StepBird {
             isSearching = true;
 
             // The panel and the list are cleared together. The list must mirror the panel, because
-            // the expand toggle and the add limit walk the list.
+            // the expand toggle and the add limit walk the list. The old notes are disposed, so
+            // their windows are released.
+            foreach (Control fusen in fusenControlFusenList) fusen.Dispose();
             this.flowLayoutPanelFusen.Controls.Clear();
             fusenControlFusenList.Clear();
 
@@ -231,6 +233,7 @@ namespace StepBird {
             // the groups.
             isSearching = true;
 
+            foreach (Control fusen in fusenControlFusenList) fusen.Dispose();
             this.flowLayoutPanelFusen.Controls.Clear();
             fusenControlFusenList.Clear();
 
@@ -302,7 +305,7 @@ namespace StepBird {
 
             foreach (DataRow row in dataTableLink.Rows) {
                 string id = row.ItemArray[0].ToString();
-                if (!HlcConst.HLC_ID_LINK_ALL.Equals(id)) {
+                if (!HlcConst.HLC_ID_LINK_ALL.ToString().Equals(id)) {
                     // rink group fusen
                     FusenControlLinkFusen fusenControlLinkFusen = new FusenControlLinkFusen(this, dbMng, Int32.Parse(id), isExpand, seatchStr);
                     fusenControlFusenList.Add(fusenControlLinkFusen);

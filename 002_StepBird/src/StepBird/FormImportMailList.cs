@@ -79,6 +79,8 @@ namespace StepBird
         private void buttonSearch_Click(object sender, EventArgs e)
         {
             getTargetMasterList();
+            // Ctrl+U と同じく、読み直したマスターで一覧を描き直す
+            setListInfo();
         }
 
         /// <summary>
@@ -218,6 +220,8 @@ namespace StepBird
 
         private void dataGridViewMap_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            // 列見出しのクリックではメールを選ばない
+            if (e.RowIndex < 0) return;
             submit();
         }
         private void dataGridViewMap_KeyDown(object sender, KeyEventArgs e)

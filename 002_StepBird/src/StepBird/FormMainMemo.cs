@@ -78,10 +78,12 @@ public class FormMainMemo : Form
 
 
     /// <summary>
-    /// Hides without saving, but autosave may already have written the typed text.
+    /// Hides without saving and stops the pending autosave, but autosave may already have
+    /// written the typed text.
     /// </summary>
     private void buttonCancel_Click(object sender, EventArgs e)
     {
+        timerUpdate.Enabled = false;
         this.Visible = false;
     }
 

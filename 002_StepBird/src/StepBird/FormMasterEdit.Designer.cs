@@ -1187,6 +1187,7 @@ namespace StepBird {
             this.Controls.Add(this.comboBoxLvl);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.KeyPreview = true;
             this.MinimumSize = new System.Drawing.Size(1280, 800);
             this.Name = "FormMasterEdit";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
@@ -1194,6 +1195,7 @@ namespace StepBird {
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Activated += new System.EventHandler(this.FormMasterEdit_Activated);
             this.Deactivate += new System.EventHandler(this.FormMasterEdit_Deactivate);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.FormMasterEdit_KeyUp);
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownCycleDate)).EndInit();
             this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);

@@ -161,8 +161,8 @@ namespace StepBird {
         /// 画面を更新して参照プロパティを更新
         /// </summary>        
         private void ButtonSubmit_Click(object sender, EventArgs e) {
-            //画面を更新
-            doSubmit();
+            //画面を更新（入力エラーの時は画面を閉じない）
+            if (!doSubmit()) return;
 
             //呼び出し元に報告
             masterEditIf.submit(hlcMainVO);
@@ -651,7 +651,8 @@ namespace StepBird {
         /// <summary>
         /// Submit時の入力チェック
         /// </summary>        
-        private void doSubmit() {
+        /// <returns>false:入力エラーで保存していない</returns>
+        private bool doSubmit() {
 
             DateTime toDay = DateTime.Now.ToLocalTime();
 
@@ -663,7 +664,7 @@ namespace StepBird {
                 MessageBox.Show("タイトルを入力してください。"
                     , "エラー", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 textBoxTitle.Focus();
-                return;
+                return false;
             }
 
             //レコードが未作成の場合には新規登録をし、レコード作成済みの場合には更新処理を行う
@@ -694,6 +695,7 @@ namespace StepBird {
                 dispMessage("更新を実行しました : " + toDay.ToString("yyyy-MM-dd HH:mm:ss"));
 
             }
+            return true;
         }
 
         /// <summary>
@@ -985,24 +987,31 @@ namespace StepBird {
         }
 
         /// <summary>
+        /// キーを離した：次の押下は同じキーでも受け付ける
+        /// </summary>        
+        private void FormMasterEdit_KeyUp(object sender, KeyEventArgs e) {
+            keysRef = Keys.None;
+        }
+
+        /// <summary>
         /// キー押下
         /// </summary>        
         private void textBoxComment_KeyDown(object sender, KeyEventArgs e) {
             //改行コードの判定
             if (keysRef == e.KeyCode) {
-                // A KeyDown whose key code equals the previous one is swallowed and the memory is
-                // cleared. Repeated presses of one key therefore alternate between handled and
-                // skipped. Example: holding Ctrl and pressing M three times toggles Markdown on
-                // the first and third press only. The title, comment, link comment and Markdown
-                // view share this handler and this one keysRef.
+                // A second KeyDown of the same key before it is released is swallowed and the
+                // memory is cleared, so auto-repeat alternates between handled and skipped.
+                // Releasing the key (FormMasterEdit_KeyUp) clears the memory, so holding Ctrl and
+                // pressing M three times toggles Markdown three times. The title, comment, link
+                // comment and Markdown view share this handler and this one keysRef.
                 keysRef = Keys.None;
                 return;
             }
 
             //Ctrl+S:Submit
             if (e.Control && e.KeyCode == Keys.S) {
-                //Submit
-                doSubmit();
+                //Submit（入力エラーの時は画面を閉じない）
+                if (!doSubmit()) return;
 
                 //呼び出し元に報告
                 masterEditIf.submit(hlcMainVO);

@@ -111,15 +111,15 @@ namespace StepBird
             // saved empty.
             hlcTrxVO.COMMENT = clip;
 
-            // 登録する
-            this.dbMng.insertHlcMain(hlcTrxVO);
-
-            // The key is read after the insert so the edit form can load the stored row by key.
-            int pkey = this.dbMng.getLatestTableTrx("HLC_MAIN");
-
             // 編集画面に渡す
             if (formMasterEdit == null || formMasterEdit.IsDisposed)
             {
+                // 登録する（編集画面が開いている時は登録しない）
+                this.dbMng.insertHlcMain(hlcTrxVO);
+
+                // The key is read after the insert so the edit form can load the stored row by key.
+                int pkey = this.dbMng.getLatestTableTrx("HLC_MAIN");
+
                 hlcTrxVO = this.dbMng.getHlcMain(pkey);
                 formMasterEdit = new FormMasterEdit(this, dbMng, hlcTrxVO);
                 formMasterEdit.Visible = true;

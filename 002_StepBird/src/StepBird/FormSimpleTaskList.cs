@@ -94,16 +94,14 @@ namespace StepBird
             string clipboardText = Clipboard.GetText();
             hlcTrxVO.ACT_COMMENT = clipboardText;
 
-            // The insert runs before the open-window check, so the new task is saved even when the
-            // warning below is shown instead of the editor.
-            dbMng.insertHlcTrx(hlcTrxVO);
-            
-            // The id of the row just inserted is needed to open it in the detail window.
-            int hlcId = dbMng.getLatestTableTrx("HLC_TRX");
-
             // Only one detail window is kept per list. A disposed one is replaced and an open one
-            // is focused.
+            // is focused, and then no task is stored.
             if (formTrxEdit == null || formTrxEdit.IsDisposed) {
+                dbMng.insertHlcTrx(hlcTrxVO);
+
+                // The id of the row just inserted is needed to open it in the detail window.
+                int hlcId = dbMng.getLatestTableTrx("HLC_TRX");
+
                 this.formTrxEdit = HlcCommon.openTrxEdit(this, dbMng, hlcId);
             } else {
                 // すでに開いてる場合

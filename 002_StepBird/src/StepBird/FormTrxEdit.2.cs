@@ -64,7 +64,8 @@ namespace StepBird {
             // This runs after the stored dates are applied, so a box is enabled only when the
             // record has that date.
             setDateEnableMode();
-            hlcMainVO = dbMng.getHlcMain(hlcTrxVO.PARENT_ID);
+            // A master ID with no row is held as an empty master (ID 0).
+            hlcMainVO = dbMng.getHlcMain(hlcTrxVO.PARENT_ID) ?? new HlcMainVO();
             // An ID of 0 is treated the same as no master: all the master comment controls are
             // hidden.
             if (hlcMainVO != null && !hlcMainVO.ID.Equals(0)) {
@@ -181,7 +182,7 @@ namespace StepBird {
             // control's Text. Both must refer to the same master.
             hlcTrxVO.PARENT_ID = decimal.ToInt32(numericUpDownParentId.Value);
             // A LINK entry keeps its stored type and is never changed from the combo box.
-            if (!HlcConst.HLC_TYPE_CODE_LINK.Equals(hlcTrxVO.HLC_TYPE_CODE.ToString())) {
+            if (!HlcConst.HLC_TYPE_CODE_LINK.Equals(hlcTrxVO.HLC_TYPE_CODE)) {
                 hlcTrxVO.HLC_TYPE_CODE = int.Parse(comboBoxType.SelectedValue.ToString());
             }
             hlcTrxVO.PRG_STS_CODE = int.Parse(comboBoxPrgSts.SelectedValue.ToString());
@@ -206,19 +207,20 @@ namespace StepBird {
             hlcMainVO.COMMENT = textBoxMasterComment.Text;
         }
 
-        private void doSubmit() {
+        // false:入力エラーで保存していない
+        private bool doSubmit() {
             // チェック
             if (string.IsNullOrWhiteSpace(textBoxTitle.Text)) {
                 MessageBox.Show("タイトルを入力してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 textBoxTitle.Focus();
-                return;
+                return false;
             }
             // 存在しないマスターIDが登録された場合にエラーにする
             int parentId = int.Parse(numericUpDownParentId.Text);
             if (dbMng.getHlcMain(parentId) == null) {
                 MessageBox.Show("存在しないマスターIDが設定されています。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 numericUpDownParentId.Focus();
-                return;
+                return false;
             }
             // An entry that has link map rows cannot stay at level 0, so it is raised to 1 before
             // saving.
@@ -246,7 +248,7 @@ namespace StepBird {
 
             // ディレクトリ
             searchDir(hlcTrxVO, hlcMainVO, textBoxTgtDirSeach.Text, false, checkBoxContainLink.Checked, checkBoxContainLinkTask.Checked, checkBoxContainMaster.Checked);
-
+            return true;
         }
 
         private void clearFormEdit() {
@@ -495,9 +497,8 @@ namespace StepBird {
         private void buttonSetTemplate_Click(object sender, EventArgs e) {
             string titleTxt = textBoxTitle.Text;
             string commentTxt = textBoxComment.Text;
-            // The return value is discarded here. The loop below uses the replaceTempDict field,
-            // which was last filled by updateTemplateList.
-            getTempDict();
+            // The dictionary is rebuilt from the current comments before the loop uses it.
+            replaceTempDict = getTempDict();
             // Keys are replaced one after another, so a value inserted by an earlier key can be
             // rewritten by a later key.
             foreach (KeyValuePair<string, string> kvp in replaceTempDict) {

@@ -233,7 +233,7 @@ namespace StepBird
         private void listBoxMarkDownMasterTitle_DoubleClick(object sender, EventArgs e)
         {
             List<string> selectedStrArray = listBoxMarkDownMasterTitle.Text.Split(':').ToList();
-            if (selectedStrArray.Count > 0)
+            if (listBoxMarkDownMasterTitle.SelectedIndex >= 0 && selectedStrArray.Count > 0)
             {
                 int selectRow = int.Parse(selectedStrArray[0]);
                 // マークダウン
@@ -492,13 +492,22 @@ namespace StepBird
         }
 
         /// <summary>
+        /// キーを離した：次の押下は同じキーでも受け付ける
+        /// </summary>
+        private void FormTrxEdit_KeyUp(object sender, KeyEventArgs e)
+        {
+            keysRef = Keys.None;
+        }
+
+        /// <summary>
         /// コメント欄のキー操作
         /// </summary>
         private void textBoxComment_KeyDown(object sender, KeyEventArgs e)
         {
-            // A KeyDown with the same key code as the previous one is dropped, and the memory is
-            // cleared so that the next press goes through. On auto-repeat, every second event is
-            // therefore ignored.
+            // A second KeyDown of the same key before it is released is dropped, and the memory
+            // is cleared so that the next one goes through. On auto-repeat, every second event is
+            // therefore ignored. Releasing the key (FormTrxEdit_KeyUp) clears the memory, so each
+            // separate press is handled.
             if(keysRef == e.KeyCode)
             {
                 keysRef = Keys.None;
@@ -506,8 +515,8 @@ namespace StepBird
             }
             if (e.Control && e.KeyCode == Keys.S)
             {
-                // 保存処理実行
-                doSubmit();
+                // 保存処理実行（入力エラーの時は閉じない）
+                if (!doSubmit()) return;
                 // サブ画面に応答
                 trxEditIf.submit(hlcTrxVO);
                 // 本画面を閉じる
@@ -706,7 +715,7 @@ namespace StepBird
             // (PARENT_ID 0, the settings row) keeps its empty master comment.
             if (isFirstDisplayed && !hlcTrxVO.PARENT_ID.Equals(0))
             {
-                hlcMainVO = dbMng.getHlcMain(hlcTrxVO.PARENT_ID);
+                hlcMainVO = dbMng.getHlcMain(hlcTrxVO.PARENT_ID) ?? hlcMainVO;
                 textBoxMasterComment.Text = hlcMainVO.COMMENT;
             }
             isFirstDisplayed = true;
@@ -897,10 +906,10 @@ namespace StepBird
                     textBoxCommentNowSearchWordCount = textBoxCommentNowSearchWordCount + commentSearch.Length + 1;
                 }
                 // 検索文字までの数を数え次へにカーソルを当てる
-                if (richTextBoxMarkDownComment.Visible)
+                if (richTextBoxMarkDownComment.Visible && textBoxComment == this.textBoxComment)
                 {
-                    // The search runs in the preview when it is shown and in the plain editor
-                    // otherwise.
+                    // The comment search runs in the preview when it is shown and in the plain
+                    // editor otherwise. The log search always runs in the log box.
                     HlcCommon.setCursolToTextBox(commentSearch, ref textBoxCommentNowSearchWordCount, ref richTextBoxMarkDownComment);
                 }
                 else
@@ -1014,7 +1023,7 @@ namespace StepBird
                 }
 
                 // 今回答を表示
-                if (textBoxCommentMstSearchCount > 0 && textBoxCommentMstNowSearchWordCount > 0)
+                if (textBoxCommentMstSearchCount > 0 && textBoxCommentMstNowSearchCount > 0)
                 {
                     labelMstSearchCount.Text = textBoxCommentMstNowSearchCount.ToString() + "/" + textBoxCommentMstSearchCount.ToString();
                 }

@@ -2084,6 +2084,7 @@ namespace StepBird
             this.Controls.Add(this.labelUpdateDate);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.KeyPreview = true;
             this.MinimumSize = new System.Drawing.Size(1279, 798);
             this.Name = "FormTrxEdit";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
@@ -2092,6 +2093,7 @@ namespace StepBird
             this.Activated += new System.EventHandler(this.FormTrxEdit_Activated);
             this.Deactivate += new System.EventHandler(this.FormTrxEdit_Deactivate);
             this.Load += new System.EventHandler(this.FormTrxEdit_Load);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.FormTrxEdit_KeyUp);
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownParentId)).EndInit();
             this.splitContainer3.Panel1.ResumeLayout(false);
             this.splitContainer3.Panel2.ResumeLayout(false);

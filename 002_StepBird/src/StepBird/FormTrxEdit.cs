@@ -301,8 +301,8 @@ namespace StepBird
         private void ButtonSubmit_Click(object sender, EventArgs e)
         {
             // Values are written back to the item before the owner is notified, and the form is
-            // disposed last, so the owner receives the edited object.
-            doSubmit();
+            // disposed last, so the owner receives the edited object. An input error keeps it open.
+            if (!doSubmit()) return;
             this.trxEditIf.submit(hlcTrxVO);
             this.Dispose();
         }
@@ -383,7 +383,7 @@ namespace StepBird
         /// </summary>
         private void saveCloseWindow()
         {
-            doSubmit();
+            if (!doSubmit()) return;
             this.trxEditIf.submit(hlcTrxVO);
             this.Dispose();
         }

@@ -288,20 +288,20 @@ namespace StepBird
             // DateTime.Now already has Kind Local, so this call leaves the value unchanged.
             now = now.ToLocalTime();
 
-            // This value drives both the log query start date and the file name stamp. The file
-            // name therefore carries the time 90 days before the export, not the export time.
+            // This value is the log query start date; the file name carries the export time.
             DateTime localDateTime = now.AddDays(-90);
             DataTable trxLogTable = dbMng.getTrxLogList("", localDateTime.Date.ToString("yyyyMMdd"), "");
             StringBuilder stringBuilder = new StringBuilder();
             stringBuilder.AppendLine("ログ種別,ID,グループタイトル,タイトル,画面アクティブ日付,画面アクティブ回数,編集項目情報");
             foreach (DataRow dataRow in trxLogTable.Rows)
             {
-                // Only the first six columns of each log row are written. Each value is quoted and
-                // followed by a comma, so every line ends with a trailing comma.
-                for (int i = 0; i < 6; i++)
+                // All seven columns of each log row are written. Each value is quoted and followed
+                // by a comma, so every line ends with a trailing comma.
+                for (int i = 0; i < 7; i++)
                 {
                     // Only CR LF pairs become spaces, so a multi-line value stays on one CSV line.
-                    string messageStr = dataRow.ItemArray[i].ToString().Replace("\r\n", " ");
+                    // A quote inside the value is doubled, as CSV requires.
+                    string messageStr = dataRow.ItemArray[i].ToString().Replace("\r\n", " ").Replace("\"", "\"\"");
                     stringBuilder.Append("\"").Append(messageStr).Append("\",");
                 }
                 stringBuilder.Append("\r\n");
@@ -311,7 +311,7 @@ namespace StepBird
             Encoding sjisEnc = Encoding.GetEncoding("Shift_JIS");
 
             //ファイルに書き出す
-            File.WriteAllText("StepBirdTrxLogList_" + localDateTime.ToString("yyyyMMddHHmmss") + ".csv", stringBuilder.ToString(), sjisEnc);
+            File.WriteAllText("StepBirdTrxLogList_" + now.ToString("yyyyMMddHHmmss") + ".csv", stringBuilder.ToString(), sjisEnc);
             MessageBox.Show("タスクログのCSVファイル出力が完了しました。", "情報", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 

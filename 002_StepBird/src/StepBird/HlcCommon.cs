@@ -1158,15 +1158,15 @@ namespace StepBird
                     if (nowCount > selectIndex)
                     {
                         oepnPath = commentTextBox.Lines[i];
-                        // This RichTextBox version opens any rooted path without checking that it
-                        // exists. URLs are not accepted.
+                        // This RichTextBox version opens only an existing rooted file or folder.
+                        // URLs are not accepted.
                         if (!Path.IsPathRooted(oepnPath))
                         {
                             break;
                         }
                         else
                         {
-                            isOpenSuccess = true;
+                            isOpenSuccess = File.Exists(oepnPath) || Directory.Exists(oepnPath);
                         }
                         break;
                     }
@@ -1339,18 +1339,23 @@ namespace StepBird
             }
 
 
-            // An existing task needs its header and option line present. TARGET_LINE is 1-based,
+            // An existing task needs its header line and a line after it. TARGET_LINE is 1-based,
             // so index TARGET_LINE - 1 is the header and TARGET_LINE is the following option line.
-            // The option line is overwritten even if it was comment text. The comment is not
-            // rewritten.
+            // When that line is not an option line (comment or path text), the option line is
+            // inserted before it. The comment is not rewritten.
             if (simpleTaskVO.SIMPLE_TASK_TARGET_LINE > 0 && simpleTaskVO.SIMPLE_TASK_TARGET_LINE < textBox.Lines.Length)
             {
                 //行数から書き換え
-                string[] rt = textBox.Lines;
+                List<string> rt = textBox.Lines.ToList();
                 int selectIndex = textBox.SelectionStart;
                 rt[simpleTaskVO.SIMPLE_TASK_TARGET_LINE - 1] = titleStr;
+                SimpleTaskVO optionLineVO = new SimpleTaskVO();
+                if (!setSimpleTaskOptionInfo(ref optionLineVO, rt[simpleTaskVO.SIMPLE_TASK_TARGET_LINE]))
+                {
+                    rt.Insert(simpleTaskVO.SIMPLE_TASK_TARGET_LINE, "");
+                }
                 rt[simpleTaskVO.SIMPLE_TASK_TARGET_LINE] = optionStrBuf.ToString();
-                textBox.Lines = rt;
+                textBox.Lines = rt.ToArray();
                 // Assigning Lines resets the caret, so the previous position is restored.
                 textBox.SelectionStart = selectIndex;
             }
