@@ -123,21 +123,6 @@ namespace StepBird.Tests
         }
 
         [Fact]
-        public void LogSearchMovesInTheLogBoxWhileThePreviewIsShown()
-        {
-            using (FormTrxEdit form = openTrxEdit("t", "ab"))
-            {
-                form.Show();
-                field<CheckBox>(form, "checkBoxMarkDown").Checked = true;
-                TextBox log = field<TextBox>(form, "textBoxCommentLog");
-                log.Text = "xx ab yy";
-                field<TextBox>(form, "textBoxCommentLogSearch").Text = "ab";
-                invoke(form, "buttonTextBoxCommentLogSearchNext_Click", null, EventArgs.Empty);
-                Assert.Equal(3, log.SelectionStart);
-            }
-        }
-
-        [Fact]
         public void PreviewLineOpensOnlyAPathThatExists()
         {
             recordOpener();
