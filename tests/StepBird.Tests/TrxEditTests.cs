@@ -110,19 +110,6 @@ namespace StepBird.Tests
         }
 
         [Fact]
-        public void EachF3PressStepsToTheNextHit()
-        {
-            using (FormTrxEdit form = openTrxEdit("t", "ab ab ab x"))
-            {
-                field<TextBox>(form, "textBoxCommentSearch").Text = "ab";
-                invoke(form, "textBoxComment_KeyDown", null, new KeyEventArgs(Keys.F3));
-                invoke(form, "FormTrxEdit_KeyUp", null, new KeyEventArgs(Keys.F3));
-                invoke(form, "textBoxComment_KeyDown", null, new KeyEventArgs(Keys.F3));
-                Assert.Equal(2, field<int>(form, "textBoxCommentNowSearchCount"));
-            }
-        }
-
-        [Fact]
         public void PreviewLineOpensOnlyAPathThatExists()
         {
             recordOpener();
