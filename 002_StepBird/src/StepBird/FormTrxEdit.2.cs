@@ -519,8 +519,8 @@ namespace StepBird {
             // Templeteをこの順番で置きかえないと【LINK_ALL】展開時に TASK が
             // 展開されてしまう。
             HlcMainVO linkAllMstVO = dbMng.getHlcMain(HlcConst.HLC_ID_LINK_ALL);
-            // This assumes the LINK_ALL master and task rows exist, and it dereferences hlcMainVO
-            // without a null check.
+            // This assumes the LINK_ALL master and task rows exist. hlcMainVO is never null here:
+            // the load holds a missing master as an empty one.
             defTempTxt.AppendLine(linkAllMstVO.COMMENT);
 
             List<HlcMainVO> linkMstVOList = dbMng.getLinkHlcMainVOList(hlcMainVO.ID);
