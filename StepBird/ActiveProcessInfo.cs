@@ -65,8 +65,7 @@ namespace StepBird
                     {
                         string name = (string)mo.GetPropertyValue("Caption");
                         string executablePath = (string)mo.GetPropertyValue("ExecutablePath");
-                        string commandLine = (string)mo.GetPropertyValue("CommandLine");
-                        result = commandLine;
+                        result = (string)mo.GetPropertyValue("CommandLine");
                     }
                 }
             }

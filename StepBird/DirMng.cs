@@ -37,10 +37,10 @@ class DirMng
     static DirMng()
     {
         Config config = new Config();
-        dirPassDo = config.getdefaultItem("task_dir_do");
-        dirPassLog = config.getdefaultItem("task_dir_log");
-        dirPassWait = config.getdefaultItem("task_dir_wait");
-        dirPassInfo = config.getdefaultItem("task_dir_info");
+        dirPassDo = config.getdefaultItem(HlcConst.STATUS_DIR_DO);
+        dirPassLog = config.getdefaultItem(HlcConst.STATUS_DIR_LOG);
+        dirPassWait = config.getdefaultItem(HlcConst.STATUS_DIR_WAIT);
+        dirPassInfo = config.getdefaultItem(HlcConst.STATUS_DIR_INFO);
         // 取組・情報・ログフォルダが無ければ作成する
         Directory.CreateDirectory(dirPassDo);
         Directory.CreateDirectory(dirPassInfo);
@@ -214,8 +214,7 @@ class DirMng
     {
         // This only builds the name from the Do or Info root and never checks whether the folder
         // exists.
-        string fileNme = getDirName(isInfo) + Path.DirectorySeparatorChar + string.Format(FORMAT_ID, id) + "_" + title;
-        return fileNme;
+        return getDirName(isInfo) + Path.DirectorySeparatorChar + string.Format(FORMAT_ID, id) + "_" + title;
     }
 
     /// <summary>
@@ -240,8 +239,7 @@ class DirMng
             return null;
         }
 
-        string[] fileNames = System.IO.Directory.GetFiles(dir);
-        return fileNames.ToList();
+        return System.IO.Directory.GetFiles(dir).ToList();
     }
     /// <summary>
     /// タスクのディレクトリ情報一覧を取得する。
@@ -263,7 +261,7 @@ class DirMng
                 {
                     var fileNameSub = Path.GetFileName(dirSub);
                     // A subfolder named exactly "bk" is skipped together with its files.
-                    if ("bk".Equals(fileNameSub))
+                    if (HlcConst.EXCLUSION_DIR_NAME.Equals(fileNameSub))
                     {
                         continue;
                     }
@@ -368,8 +366,7 @@ class DirMng
     public static void getAllFiles(string folder, string searchPattern, ref ArrayList files)
     {
         // カレントフォルダのファイルを処理
-        string[] fileSubList = System.IO.Directory.GetFiles(folder, searchPattern);
-        files.AddRange(fileSubList);
+        files.AddRange(System.IO.Directory.GetFiles(folder, searchPattern));
 
         // サブフォルダのファイルを再帰処理
         foreach (string f in Directory.GetDirectories(folder))
@@ -434,22 +431,22 @@ class DirMng
         {
             if (isTopDirFile)
             {
-                vo.DIR_TYPE_CODE = 1;
+                vo.DIR_TYPE_CODE = HlcConst.DIR_TYPE_CODE_DIR_TOP;
             }
             else
             {
-                vo.DIR_TYPE_CODE = 2;
+                vo.DIR_TYPE_CODE = HlcConst.DIR_TYPE_CODE_DIR_FILE;
             }
         }
         else
         {
             if (isTopDirFile)
             {
-                vo.DIR_TYPE_CODE = 3;
+                vo.DIR_TYPE_CODE = HlcConst.DIR_TYPE_CODE_MARK_TOP;
             }
             else
             {
-                vo.DIR_TYPE_CODE = 4;
+                vo.DIR_TYPE_CODE = HlcConst.DIR_TYPE_CODE_MARK_FILE;
             }
         }
 
@@ -466,33 +463,33 @@ class DirMng
                     // as text. ".xls" also catches ".xlsx", and ".ppt" also catches ".pptx".
                     if (vo.FILE_NAME.Contains(".txt"))
                     {
-                        vo.FILE_TYPE_CODE = 3; // ファイル形式 テキスト
+                        vo.FILE_TYPE_CODE = HlcConst.FILE_TYPE_CODE_TXT; // ファイル形式 テキスト
                     }
                     else if (vo.FILE_NAME.Contains(".xlsx")
                         || vo.FILE_NAME.Contains(".xlsm")
                         || vo.FILE_NAME.Contains(".xls")
                         || vo.FILE_NAME.Contains(".csv"))
                     {
-                        vo.FILE_TYPE_CODE = 4; // ファイル形式 Excel
+                        vo.FILE_TYPE_CODE = HlcConst.FILE_TYPE_CODE_EXCEL; // ファイル形式 Excel
                     }
                     else if (vo.FILE_NAME.Contains(".ppt")
                         || vo.FILE_NAME.Contains(".pptx"))
                     {
-                        vo.FILE_TYPE_CODE = 5; // ファイル形式 PowerPoint
+                        vo.FILE_TYPE_CODE = HlcConst.FILE_TYPE_CODE_PPT; // ファイル形式 PowerPoint
                     }
                     else
                     {
-                        vo.FILE_TYPE_CODE = 1; // ファイル形式 プレーンテキスト　特に問題なければメモ帳で開く
+                        vo.FILE_TYPE_CODE = HlcConst.FILE_TYPE_CODE_FILE; // ファイル形式 プレーンテキスト　特に問題なければメモ帳で開く
                     }
                 }
                 else if (vo.FILE_FULL_PATH.Contains("http"))
                 {
-                    vo.FILE_TYPE_CODE = 6; // ファイル形式 ハイパーリンク　既定ブラウザのデフォルトブラウザ（IE or Chrome）で開く
+                    vo.FILE_TYPE_CODE = HlcConst.FILE_TYPE_CODE_URL; // ファイル形式 ハイパーリンク　既定ブラウザのデフォルトブラウザ（IE or Chrome）で開く
                 }
                 else
                 {
                     // 拡張子がない場合　別アプリケーションで開く
-                    vo.FILE_TYPE_CODE = 2;
+                    vo.FILE_TYPE_CODE = HlcConst.FILE_TYPE_CODE_DIR;
                 }
             }
 
@@ -587,8 +584,7 @@ class DirMng
             case (int)FileInfoVO.FILE_TYPE.MAIL:
                 if (HlcCommon.configVO.isMailLink)
                 {
-                    string sendMail = HlcCommon.sendMail(cmt);
-                    resumeMsg = "メール下書きを生成しました。" + sendMail;
+                    resumeMsg = "メール下書きを生成しました。" + HlcCommon.sendMail(cmt);
                 }
                 else
                 {

@@ -97,8 +97,7 @@ namespace StepBird
                 formMasterEdit = formMstEditDict[id];
                 if (formMasterEdit == null || formMasterEdit.IsDisposed)
                 {
-                    HlcMainVO hlcMainVO = dbMng.getHlcMain(id);
-                    formMasterEdit = new FormMasterEdit(masterEditIf, dbMng, hlcMainVO);
+                    formMasterEdit = new FormMasterEdit(masterEditIf, dbMng, dbMng.getHlcMain(id));
                     formMstEditDict[id] = formMasterEdit;
                     formMasterEdit.Visible = true;
                 }
@@ -110,8 +109,7 @@ namespace StepBird
             }
             else
             {
-                HlcMainVO hlcMainVO = dbMng.getHlcMain(id);
-                formMasterEdit = new FormMasterEdit(masterEditIf, dbMng, hlcMainVO);
+                formMasterEdit = new FormMasterEdit(masterEditIf, dbMng, dbMng.getHlcMain(id));
                 formMstEditDict.Add(id, formMasterEdit);
                 formMasterEdit.Visible = true;
             }
@@ -268,8 +266,7 @@ namespace StepBird
         /// <returns>yyyy-MM-dd</returns>
         public static string getNowDateStr()
         {
-            DateTime todayDatetime = DateTime.Today.Date;
-            return todayDatetime.ToString("yyyy-MM-dd");
+            return DateTime.Today.Date.ToString("yyyy-MM-dd");
         }
 
         /// <summary>
@@ -440,7 +437,7 @@ namespace StepBird
         {
             // Derived ID, e.g. history ID 5 → 10005. It relies on master directory IDs being
             // offset by 10000.
-            return hlcTrxVO.ID + 10000;
+            return hlcTrxVO.ID + HlcConst.DIR_ID_TRX_ADD;
         }
 
         /// <summary>
@@ -640,8 +637,7 @@ namespace StepBird
                         //1行オプションを動作
                         if (rowList.Count > lineCount)
                         {
-                            string firstCommentRow = rowList[lineCount];
-                            setSimpleTaskOptionInfo(ref simpleTaskVO, firstCommentRow);
+                            setSimpleTaskOptionInfo(ref simpleTaskVO, rowList[lineCount]);
                         }
 
                         // SIMPLE_LVL comes only from an "L=" option on the next line. Without one
@@ -1189,13 +1185,13 @@ namespace StepBird
         {
             StringBuilder trxCopyComment = new StringBuilder();
             bool isWriteLog = false;
-            string[] copyStartTag = { "\r\n", "\n" };
-            foreach (string row in masterCommentText.Split(copyStartTag, StringSplitOptions.None).ToList())
+            string[] rowWord = { "\r\n", "\n" };
+            foreach (string row in masterCommentText.Split(rowWord, StringSplitOptions.None).ToList())
             {
                 // START and END lines themselves are excluded. The END check comes before writing
                 // and the START check after it, so only the rows strictly between the tags are
                 // copied. Several tagged blocks are concatenated.
-                if (row.Contains("TRX_COPY_TAG_END"))
+                if (row.Contains(HlcConst.TRX_COPY_TAG_END))
                 {
                     isWriteLog = false;
                 }
@@ -1203,7 +1199,7 @@ namespace StepBird
                 {
                     trxCopyComment.AppendLine(row);
                 }
-                if (row.Contains("TRX_COPY_TAG_START"))
+                if (row.Contains(HlcConst.TRX_COPY_TAG_START))
                 {
                     isWriteLog = true;
                 }

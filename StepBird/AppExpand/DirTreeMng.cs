@@ -25,8 +25,7 @@ namespace StepBird.AppExpand
             string outMsg = "";
             if (treeView.SelectedNode != null)
             {
-                FileInfoVO fileInfoVO = (FileInfoVO)treeView.SelectedNode.Tag;
-                outMsg = DirMng.openFile(dbMng, fileInfoVO, tempDic);
+                outMsg = DirMng.openFile(dbMng, (FileInfoVO)treeView.SelectedNode.Tag, tempDic);
             }
             return outMsg;
         }
@@ -39,7 +38,7 @@ namespace StepBird.AppExpand
                 FileInfoVO fileInfoVO = (FileInfoVO)treeView.SelectedNode.Tag;
                 // Only nodes with DIR_TYPE_CODE 1 and FILE_TYPE_CODE 2 yield a path; every other
                 // node returns the empty string.
-                if (fileInfoVO.DIR_TYPE_CODE.Equals(1) && fileInfoVO.FILE_TYPE_CODE.Equals(2))
+                if (fileInfoVO.DIR_TYPE_CODE.Equals(HlcConst.DIR_TYPE_CODE_DIR_TOP) && fileInfoVO.FILE_TYPE_CODE.Equals(HlcConst.FILE_TYPE_CODE_DIR))
                 {
                     outMsg = DirMng.getFilePath(dbMng, fileInfoVO, tempDic);
                 }
@@ -74,8 +73,7 @@ namespace StepBird.AppExpand
                 }
                 if (!isExist)
                 {
-                    FileInfoVO fileInfoVO = DirMng.createFileInfoVO(dirId, nodeText, false, true);
-                    dbMng.insertFileInfo(fileInfoVO);
+                    dbMng.insertFileInfo(DirMng.createFileInfoVO(dirId, nodeText, false, true));
                 }
             }
             foreach (FileInfoVO fileInfoVO in dbFileInfoVOList)
@@ -105,7 +103,7 @@ namespace StepBird.AppExpand
                 childNode.ImageIndex = fileInfoVO.FILE_TYPE_CODE;
                 childNode.ToolTipText = fileInfoVO.FILE_FULL_PATH + " : " + fileInfoVO.CMT;
                 childNode.ForeColor = Color.White;
-                if ((2).Equals(fileInfoVO.FILE_TYPE_CODE)) childNode.BackColor = Color.DarkViolet;
+                if (HlcConst.FILE_TYPE_CODE_DIR.Equals(fileInfoVO.FILE_TYPE_CODE)) childNode.BackColor = Color.DarkViolet;
                 nodeList.Add(childNode);
             }
 
@@ -126,8 +124,7 @@ namespace StepBird.AppExpand
 
         public void openDefaultDir(HlcTrxVO hlcTrxVO)
         {
-            int dirId = HlcCommon.getMasterTrxDirID(hlcTrxVO);
-            DirMng.openDir(dirId, "", true, false);
+            DirMng.openDir(HlcCommon.getMasterTrxDirID(hlcTrxVO), "", true, false);
         }
 
         public int getDefaultDirID(HlcTrxVO hlcTrxVO)
@@ -138,7 +135,7 @@ namespace StepBird.AppExpand
             {
                 // The first linked master overrides the default, so master ID 25 gives directory
                 // ID 10025.
-                dirId = masterTrxVOList[0].ID + 10000;
+                dirId = masterTrxVOList[0].ID + HlcConst.DIR_ID_TRX_ADD;
             }
             return dirId;
         }
