@@ -114,7 +114,7 @@ public class DbMng
         sql.AppendLine(" HLC_TRX ");
         sql.AppendLine(" WHERE ");
         sql.Append("     LVL = 0");
-        sql.Append(" OR  PRG_STS_CODE = " + HlcConst.PRG_STS_CD_COMPATIBLE);
+        sql.Append(" OR  PRG_STS_CODE = " + HlcConst.PRG_STS_CD_COMPLETE);
 
         cmd.CommandText = sql.ToString();
         result = cmd.ExecuteNonQuery();
@@ -367,8 +367,8 @@ public class DbMng
         sbSql.AppendLine("WHERE ");
         sbSql.AppendLine("  LVL > 0 ");
         sbSql.AppendLine(" AND HLC_TYPE_CODE     = " + HlcConst.HLC_TYPE_CODE_LINK + " ");
-        // Tasks with the COMPATIBLE status are never offered as link targets.
-        sbSql.AppendLine(" AND PRG_STS_CODE <> " + HlcConst.PRG_STS_CD_COMPATIBLE);
+        // Tasks with the COMPLETE status are never offered as link targets.
+        sbSql.AppendLine(" AND PRG_STS_CODE <> " + HlcConst.PRG_STS_CD_COMPLETE);
         if (!HlcConst.HLC_SUB_TYPE_CODE_ALL.Equals(hlcSubTypeCd))
         {
             sbSql.AppendLine(" AND HLC_SUB_TYPE_CODE = " + hlcSubTypeCd + " ");
@@ -426,7 +426,7 @@ public class DbMng
         sb.AppendLine("      HM.LVL > 0 ");
         sb.Append(" AND HM.HLC_TYPE_CODE     = ").Append(HlcConst.HLC_TYPE_CODE_LINK.ToString()).AppendLine(" ");
         sb.AppendLine(" AND HM.ID <> " + HlcConst.HLC_ID_LINK_ALL.ToString());
-        sb.AppendLine(" AND PRG_STS_CODE <> " + HlcConst.PRG_STS_CD_COMPATIBLE.ToString());
+        sb.AppendLine(" AND PRG_STS_CODE <> " + HlcConst.PRG_STS_CD_COMPLETE.ToString());
 
         cmd.CommandText = sb.ToString();
 
@@ -786,7 +786,7 @@ public class DbMng
         {
             // This choice is not a real status code. It expands to the two statuses DO and WAIT,
             // so the :prgStsCd parameter is not used in that case.
-            if (HlcConst.PRG_STS_CD_NOT_COMPATIBLE.Equals(prgStsCd))
+            if (HlcConst.PRG_STS_CD_NOT_COMPLETE.Equals(prgStsCd))
             {
                 sb.AppendLine("  AND MAN.PRG_STS_CODE IN (" + HlcConst.PRG_STS_CD_DO + "," + HlcConst.PRG_STS_CD_WAIT + ") ");
             }

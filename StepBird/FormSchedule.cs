@@ -117,7 +117,7 @@ namespace StepBird
                     HlcTrxVO tgthHlcTrxVO = dbMng.getHlcTrx(Int32.Parse(fusenId));
                     // The task is marked with the completed status and written back. The list is
                     // then reloaded, so the finished task drops out of the open list.
-                    tgthHlcTrxVO.PRG_STS_CODE = HlcConst.PRG_STS_CD_COMPATIBLE;
+                    tgthHlcTrxVO.PRG_STS_CODE = HlcConst.PRG_STS_CD_COMPLETE;
                     dbMng.updateHlcTrx(tgthHlcTrxVO);
                     setDispInfo();
                 }

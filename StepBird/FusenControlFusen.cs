@@ -230,7 +230,7 @@ namespace StepBird
             {
                 // The record is saved with the completion status before the note is removed from
                 // the list.
-                this.hlcTrxVO.PRG_STS_CODE = HlcConst.PRG_STS_CD_COMPATIBLE;    // 完了
+                this.hlcTrxVO.PRG_STS_CODE = HlcConst.PRG_STS_CD_COMPLETE;    // 完了
                 this.dbMng.updateHlcTrx(this.hlcTrxVO);
                 this.formFusenList.removeFusen(this);
             }

@@ -92,7 +92,7 @@ namespace StepBird
             int dt_from_day = 0;
             int hlc_type_code = HlcConst.HLC_TYPE_CODE_TASK;                 // 全てはアクトの「定型文MEMO」以外
             int _open_task_flag = 0;                  // オープンタスクのみ取得する
-            int prg_sts_code = HlcConst.PRG_STS_CD_NOT_COMPATIBLE;                          // 全部
+            int prg_sts_code = HlcConst.PRG_STS_CD_NOT_COMPLETE;                          // 全部
             int delete_trx_disp = 1;
             string searchWord = searchword;
             string user = "";
@@ -428,7 +428,7 @@ namespace StepBird
                     string id = dataGridViewMap.Rows[rowindex].Cells["ID"].Value.ToString();
                     HlcTrxVO _hlcTrxVO = dbMng.getHlcTrx(int.Parse(id));
                     // This marks the child done and reloads the grid so it shows the new status.
-                    _hlcTrxVO.PRG_STS_CODE = HlcConst.PRG_STS_CD_COMPATIBLE;
+                    _hlcTrxVO.PRG_STS_CODE = HlcConst.PRG_STS_CD_COMPLETE;
                     dbMng.updateHlcTrx(_hlcTrxVO);
                     setFusenLinkGroupList(hlcTrxVO.ID, searchword);
                 }

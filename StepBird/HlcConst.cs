@@ -123,10 +123,10 @@ public class HlcConst
     /// <summary>
     /// 99 is outside 0–3, so it never collides with ALL or with a real progress state.
     /// </summary>
-    public static int PRG_STS_CD_NOT_COMPATIBLE = 99; /* 計画外 */
+    public static int PRG_STS_CD_NOT_COMPLETE = 99; /* 計画外 */
     public static int PRG_STS_CD_ALL = 0; /* 全て */
     public static int PRG_STS_CD_DO = 1;/* 実施中 */
-    public static int PRG_STS_CD_COMPATIBLE = 2;/* 完了 */
+    public static int PRG_STS_CD_COMPLETE = 2;/* 完了 */
     public static int PRG_STS_CD_WAIT = 3;/* 開始待ち */
     #endregion transaction
 

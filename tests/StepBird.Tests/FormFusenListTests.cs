@@ -67,7 +67,7 @@ namespace StepBird.Tests
                 {
                     invoke(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0));
                 }
-                Assert.Equal(HlcConst.PRG_STS_CD_COMPATIBLE, dbMng.getHlcTrx(second).PRG_STS_CODE);
+                Assert.Equal(HlcConst.PRG_STS_CD_COMPLETE, dbMng.getHlcTrx(second).PRG_STS_CODE);
                 form.formSchedule.Dispose();
             }
         }

@@ -19,7 +19,7 @@ namespace StepBird.Tests
                 field<DataGridView>(note, "dataGridViewMap").Rows[0].Selected = true;
                 invoke(note, "dataGridViewMap_CellClick_1", null, new DataGridViewCellEventArgs(1, 0));
             }
-            Assert.Equal(HlcConst.PRG_STS_CD_COMPATIBLE, dbMng.getHlcTrx(child).PRG_STS_CODE);
+            Assert.Equal(HlcConst.PRG_STS_CD_COMPLETE, dbMng.getHlcTrx(child).PRG_STS_CODE);
         }
 
         [Fact]
