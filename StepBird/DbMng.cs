@@ -243,7 +243,7 @@ public class DbMng
         sbSql.AppendLine("  LVL > 0 ");
         if (isEditList)
         {
-            sbSql.AppendLine(" AND FILE_TYPE_CODE <> " + 0);
+            sbSql.AppendLine(" AND FILE_TYPE_CODE <> " + HlcConst.FILE_TYPE_CODE_ALL);
         }
         sbSql.AppendLine(" ORDER BY ");
         sbSql.AppendLine("  LVL DESC ");
@@ -521,7 +521,7 @@ public class DbMng
         // IDs 0 and 1 are always excluded from the plan list. They are written as quoted text, so
         // the comparison relies on SQLite column affinity to match integer IDs.
         sb.Append("  AND MAN.ID <>  '").Append(0).AppendLine("' ");
-        sb.Append("  AND MAN.ID <>  '").Append(1).AppendLine("' ");
+        sb.Append("  AND MAN.ID <>  '").Append(HlcConst.HLC_ID_LINK_ALL).AppendLine("' ");
         // Each "ALL" constant means no filter for that code, so the condition is left out.
         if (!HlcConst.HLC_TYPE_CODE_ALL.Equals(hlcTypeCode))
         {
@@ -964,7 +964,7 @@ public class DbMng
         // DIR_TYPE_CODE 4 is the value getFileInfoVOList uses for non-directory rows.
         if (!isContainDir)
         {
-            sb.Append(" AND DF.DIR_TYPE_CODE =").Append(4).AppendLine(" ");
+            sb.Append(" AND DF.DIR_TYPE_CODE =").Append(HlcConst.DIR_TYPE_CODE_MARK_FILE).AppendLine(" ");
         }
         // Without task relations, only rows with DIR_ID 0 are kept.
         if (!isContainTaskRelation)
@@ -973,7 +973,7 @@ public class DbMng
         }
         // fileType 0 means no file type filter. getFileType leaves code 0 out of its edit list for
         // the same reason.
-        if (!0.Equals(fileType))
+        if (!HlcConst.FILE_TYPE_CODE_ALL.Equals(fileType))
         {
             sb.AppendLine(" AND DF.FILE_TYPE_CODE = :fileType ");
         }
@@ -2114,9 +2114,9 @@ public class DbMng
         // filter.
         if (isDir)
         {
-            sb.Append(" AND DIR_TYPE_CODE = ").AppendLine(2.ToString());
+            sb.Append(" AND DIR_TYPE_CODE = ").AppendLine(HlcConst.DIR_TYPE_CODE_DIR_FILE.ToString());
         }else{
-            sb.Append(" AND DIR_TYPE_CODE = ").AppendLine(4.ToString());
+            sb.Append(" AND DIR_TYPE_CODE = ").AppendLine(HlcConst.DIR_TYPE_CODE_MARK_FILE.ToString());
         }
         // An empty dirID or fileName drops that condition and does not match empty values.
         if (!String.IsNullOrEmpty(dirID))
