@@ -31,15 +31,15 @@ namespace StepBird
             // Display level 1 is passed for every query here, the same value the delete check
             // uses.
             int dispLvl = 1;
-            string fromDoDate = textBoxSeatchStr.Text;
-            string toDoDate = "";
-            string fromCycleDt = "";
-            string toCycleDt = "";
-            string fromUpdateDate = "";
-            string toUpdateDate = "";
+            string word = textBoxSeatchStr.Text;
+            string id = "";
+            string planDateFrom = "";
+            string planDateTo = "";
+            string doDateFrom = "";
+            string doDateTo = "";
             // Only tasks whose parent is this task are listed.
             int parentId = hlcTrxVO.ID;
-            int like_id = 0;
+            int dispGridType = 0;
 
             dataGridViewMap.DataSource = dbMng.getHlcTrxList(
                 actTypeCode,
@@ -48,13 +48,13 @@ namespace StepBird
                 hlcSubTypeCode,
                 prgStsCode,
                 dispLvl,
-                fromDoDate,
-                toDoDate,
-                fromCycleDt,
-                toCycleDt,
-                fromUpdateDate,
-                toUpdateDate,
-                parentId, like_id);
+                word,
+                id,
+                planDateFrom,
+                planDateTo,
+                doDateFrom,
+                doDateTo,
+                parentId, dispGridType);
         }
 
         /// <summary>
@@ -478,12 +478,12 @@ namespace StepBird
         private void buttonOpenMail_Click(object sender, EventArgs e)
         {
             Dictionary<string, string> tempDict = HlcCommon.getTempDic(textBoxComment.Text, false, true);
-            string unitId = "";
+            string mailId = "";
             // The mail ID is looked up under the bracketed key "[MAIL_ID]" from the comment text;
             // a missing or empty value shows the warning instead.
-            if (tempDict.TryGetValue("[MAIL_ID]", out unitId) && !string.IsNullOrEmpty(unitId))
+            if (tempDict.TryGetValue("[MAIL_ID]", out mailId) && !string.IsNullOrEmpty(mailId))
             {
-                HlcCommon.openMail(unitId);
+                HlcCommon.openMail(mailId);
             }
             else
             {
@@ -578,10 +578,10 @@ namespace StepBird
                 // is reused.
                 int lineSelectCount = HlcCommon.getTextBoxSelectLineCount(textBoxComment);
 
-                string myManagementLevelCd = "[ASSIGN_MEMBER_LIST]";
-                if (replaceTempDict.ContainsKey(myManagementLevelCd))
+                string assignMemberListKey = "[ASSIGN_MEMBER_LIST]";
+                if (replaceTempDict.ContainsKey(assignMemberListKey))
                 {
-                    simpleTaskVOWk.ASSIGN_MEMBER_LIST = replaceTempDict[myManagementLevelCd];
+                    simpleTaskVOWk.ASSIGN_MEMBER_LIST = replaceTempDict[assignMemberListKey];
                 }
 
                 // The selected line count is the key into the simple-task dictionary. A match
@@ -647,13 +647,13 @@ namespace StepBird
         {
             StringBuilder sbMail = new StringBuilder();
             sbMail.AppendLine("title=" + textBoxTitle.Text);
-            string unitId = HlcCommon.sendMail(sbMail.ToString());
+            string mailId = HlcCommon.sendMail(sbMail.ToString());
             // The result is prepended to the comment only when it contains the mail ID marker,
             // followed by a blank line. This puts it at the top, where the open-mail button reads
             // it.
-            if (unitId.Contains(HlcConst.MAIL_ID))
+            if (mailId.Contains(HlcConst.MAIL_ID))
             {
-                textBoxComment.Text = unitId 
+                textBoxComment.Text = mailId 
                     + "\r\n"
                     + "\r\n"
                     + textBoxComment.Text;
@@ -748,24 +748,24 @@ namespace StepBird
                 // The log holds one row per type 1, task ID and day, keyed by the yyyyMMdd string
                 // above. An ID of 0 on the returned object means no row exists for today yet, so
                 // one is inserted; otherwise the minutes are added to the existing row.
-                HlcTrxLogVO getCompoundVO = dbMng.getHlcTrxLog(1, hlcTrxVO.ID, updateDt);
-                if (getCompoundVO.ID == 0)
+                HlcTrxLogVO hlcTrxLogVO = dbMng.getHlcTrxLog(HlcConst.HLC_TRX_LOG_TYPE_CODE_TRX, hlcTrxVO.ID, updateDt);
+                if (hlcTrxLogVO.ID == 0)
                 {
-                    getCompoundVO.TYPE_CODE = 1;
-                    getCompoundVO.ID = hlcTrxVO.ID;
-                    getCompoundVO.UPDATE_DATE = updateDt;
-                    getCompoundVO.ACT_COMMENT = textBoxComment.Text;
+                    hlcTrxLogVO.TYPE_CODE = HlcConst.HLC_TRX_LOG_TYPE_CODE_TRX;
+                    hlcTrxLogVO.ID = hlcTrxVO.ID;
+                    hlcTrxLogVO.UPDATE_DATE = updateDt;
+                    hlcTrxLogVO.ACT_COMMENT = textBoxComment.Text;
                     // The whole minutes of the span are counted, and one is added so that every
                     // deactivation counts at least one minute. For example, a session of
                     // 1 h 5 min 30 s adds 66, and one of 20 seconds adds 1.
-                    getCompoundVO.DO_SUM_TIME = (int)timeSpan.TotalMinutes + 1;
-                    dbMng.insertHlcTrxLog(getCompoundVO);
+                    hlcTrxLogVO.DO_SUM_TIME = (int)timeSpan.TotalMinutes + 1;
+                    dbMng.insertHlcTrxLog(hlcTrxLogVO);
                 }
                 else
                 {
-                    getCompoundVO.ACT_COMMENT = textBoxComment.Text;
-                    getCompoundVO.DO_SUM_TIME = getCompoundVO.DO_SUM_TIME + (int)timeSpan.TotalMinutes + 1;
-                    dbMng.updateHlcTrxLog(getCompoundVO);
+                    hlcTrxLogVO.ACT_COMMENT = textBoxComment.Text;
+                    hlcTrxLogVO.DO_SUM_TIME = hlcTrxLogVO.DO_SUM_TIME + (int)timeSpan.TotalMinutes + 1;
+                    dbMng.updateHlcTrxLog(hlcTrxLogVO);
                 }
             }
         }

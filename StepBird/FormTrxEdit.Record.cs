@@ -216,8 +216,7 @@ namespace StepBird {
                 return false;
             }
             // 存在しないマスターIDが登録された場合にエラーにする
-            int parentId = int.Parse(numericUpDownParentId.Text);
-            if (dbMng.getHlcMain(parentId) == null) {
+            if (dbMng.getHlcMain(int.Parse(numericUpDownParentId.Text)) == null) {
                 MessageBox.Show("存在しないマスターIDが設定されています。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 numericUpDownParentId.Focus();
                 return false;
@@ -346,7 +345,7 @@ namespace StepBird {
             // Task and link-task folders are keyed by ID + 10000 while master folders use the raw
             // master ID, so a task and a master with the same number map to different keys. For
             // example, task 5 uses 10005 and master 5 uses 5.
-            int objId = hlcTrxVO.ID + 10000;
+            int objId = hlcTrxVO.ID + HlcConst.DIR_ID_TRX_ADD;
             string objTitle = hlcTrxVO.TITLE;
             TreeNode treeNode;
 
@@ -372,7 +371,7 @@ namespace StepBird {
                                 // The current task can appear in its own link list, so it is
                                 // skipped here to avoid adding its folders twice.
                                 if (linkHlcTrxVO.ID.Equals(hlcTrxVO.ID)) { continue; }
-                                objId = linkHlcTrxVO.ID + 10000;
+                                objId = linkHlcTrxVO.ID + HlcConst.DIR_ID_TRX_ADD;
                                 // The ignore check is made on the offset key (ID + 10000), not the
                                 // raw task ID, so a task is skipped only when its offset key
                                 // equals HLC_ID_NOT_LINK_ONLY.
@@ -398,7 +397,7 @@ namespace StepBird {
                         List<HlcTrxVO> linkHlcTrxVOList = dbMng.getLinkHlcTrxVOList(taskId, true);
                         if (linkHlcTrxVOList.Count > 0) {
                             foreach (HlcTrxVO linkHlcTrxVO in linkHlcTrxVOList) {
-                                objId = linkHlcTrxVO.ID + 10000;
+                                objId = linkHlcTrxVO.ID + HlcConst.DIR_ID_TRX_ADD;
                                 if (HlcConst.HLC_ID_NOT_LINK_ONLY.Equals(objId)) {
                                     // No Tasks は Ignore
                                 } else {
@@ -441,7 +440,7 @@ namespace StepBird {
                                             // link chain that leads back to this task does not add
                                             // its folders again.
                                             if (linkTaskHlcTrxVO.ID.Equals(hlcTrxVO.ID)) { continue; }
-                                            objId = linkTaskHlcTrxVO.ID + 10000;
+                                            objId = linkTaskHlcTrxVO.ID + HlcConst.DIR_ID_TRX_ADD;
                                             if (HlcConst.HLC_ID_NOT_LINK_ONLY.Equals(objId)) {
                                                 // No Tasks は Ignore
                                             } else {
@@ -543,8 +542,7 @@ namespace StepBird {
             return HlcCommon.getTempDic(defTempTxt.ToString(), false, true);
         }
         public void dispMessage(string message) {
-            DateTime dt = DateTime.Now;
-            toolStripStatusLabel.Text = message + " : " + dt.ToString("yyyy-MM-dd HH:mm:ss");
+            toolStripStatusLabel.Text = message + " : " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
         }
 
         private void TimerUpdate_Tick(object sender, EventArgs e) {
