@@ -173,22 +173,21 @@ namespace StepBird {
             int dispHlctrxSubCode = HlcConst.HLC_SUB_TYPE_CODE_ALL;
 
             int dispPrgMode = HlcConst.PRG_STS_CD_DO;
-            int dispFileFlg = 1;
+            int dispLvl = 1;
 
             string seatchStr = this.textBoxSeatchStr.Text;
-            string toDt_From = "";
-            string toDt_To = "";
-            string stDt_From = "";
-            string stDt_To = "";
-            string simpleDate = "";
+            string parentId = "";
+            string planDateFrom = "";
+            string planDateTo = "";
+            string doDateFrom = "";
+            string doDateTo = "";
 
             int selectHlcId;
 
-            // When this setting is on, the current local time is passed as stDt_From. Otherwise it
+            // When this setting is on, the current local time is passed as planDateTo. Otherwise it
             // stays empty.
             if (HlcCommon.configVO.isDispTaskStartDate) {
-                DateTime operateDatetime = DateTime.Now.ToLocalTime();
-                stDt_From = operateDatetime.ToString("yyyy/MM/dd HH:mm:ss");
+                planDateTo = DateTime.Now.ToLocalTime().ToString("yyyy/MM/dd HH:mm:ss");
             }
 
             selectHlcId = HlcConst.HLC_ID_LINK_ALL;
@@ -198,13 +197,13 @@ namespace StepBird {
                                                       dispHlctrxTypeCode,
                                                       dispHlctrxSubCode,
                                                       dispPrgMode,
-                                                      dispFileFlg,
+                                                      dispLvl,
                                                       seatchStr,
-                                                      toDt_From,
-                                                      toDt_To,
-                                                      stDt_From,
-                                                      stDt_To,
-                                                      simpleDate,
+                                                      parentId,
+                                                      planDateFrom,
+                                                      planDateTo,
+                                                      doDateFrom,
+                                                      doDateTo,
                                                       selectHlcId,
                                                       0);
 
@@ -243,14 +242,14 @@ namespace StepBird {
             int dispHlctrxSubCode = HlcConst.HLC_SUB_TYPE_CODE_ALL;
 
             int dispPrgMode = HlcConst.PRG_STS_CD_ALL;
-            int dispFileFlg = 1;
+            int dispLvl = 1;
 
             string seatchStr = this.textBoxSeatchStr.Text;
-            string toDt_From = "";
-            string toDt_To = "";
-            string stDt_From = "";
-            string stDt_To = "";
-            string simpleDate = "";
+            string parentId = "";
+            string planDateFrom = "";
+            string planDateTo = "";
+            string doDateFrom = "";
+            string doDateTo = "";
 
             // These starting values are overwritten below before any query uses them.
             int selectHlcId = HlcConst.HLC_ID_LINK_ALL;
@@ -264,13 +263,13 @@ namespace StepBird {
                                                         dispHlctrxTypeCode, 
                                                         dispHlctrxSubCode,
                                                         dispPrgMode, 
-                                                        dispFileFlg, 
+                                                        dispLvl, 
                                                         seatchStr, 
-                                                        toDt_From,
-                                                        toDt_To,
-                                                        stDt_From,
-                                                        stDt_To,
-                                                        simpleDate, 
+                                                        parentId,
+                                                        planDateFrom,
+                                                        planDateTo,
+                                                        doDateFrom,
+                                                        doDateTo, 
                                                         selectHlcId, 
                                                         0);
 
@@ -293,13 +292,13 @@ namespace StepBird {
                                                           dispHlctrxTypeCode, 
                                                           dispHlctrxSubCode,
                                                           dispPrgMode, 
-                                                          dispFileFlg, 
+                                                          dispLvl, 
                                                           "", 
-                                                          toDt_From, 
-                                                          toDt_To, 
-                                                          stDt_From, 
-                                                          stDt_To, 
-                                                          simpleDate,
+                                                          parentId, 
+                                                          planDateFrom, 
+                                                          planDateTo, 
+                                                          doDateFrom, 
+                                                          doDateTo,
                                                           selectHlcId, 
                                                           0);
 
@@ -324,8 +323,7 @@ namespace StepBird {
         /// <param name="message">string</param>
         public void dispMessage(string message) {
             // Shown as the message, " : ", then the local time as yyyy-MM-dd HH:mm:ss.
-            DateTime operateDatetime = DateTime.Now.ToLocalTime();
-            toolStripStatusLabel.Text = message + " : " + operateDatetime.ToString("yyyy-MM-dd HH:mm:ss");
+            toolStripStatusLabel.Text = message + " : " + DateTime.Now.ToLocalTime().ToString("yyyy-MM-dd HH:mm:ss");
         }
 
         /// <summary>
@@ -451,34 +449,33 @@ namespace StepBird {
             int dispHlctrxSubCode = HlcConst.HLC_SUB_TYPE_CODE_ALL;
 
             int dispPrgMode = HlcConst.PRG_STS_CD_DO;
-            int dispFileFlg = 1;
+            int dispLvl = 1;
 
             String seatchStr = "";
-            string toDt_From = "";
-            string toDt_To = "";
-            string stDt_From = "";
-            string stDt_To = "";
-            string simpleDate = "";
+            string parentId = "";
+            string planDateFrom = "";
+            string planDateTo = "";
+            string doDateFrom = "";
+            string doDateTo = "";
 
             int selectHlcId = HlcConst.HLC_ID_LINK_ALL;
 
-            DateTime operateDatetime = DateTime.Now.ToLocalTime();
             // The current local time, in the stored format (yyyy/MM/dd HH:mm:ss), goes in as
-            // simpleDate. The last argument is 1 here, where the list queries pass 0.
-            simpleDate = operateDatetime.ToString("yyyy/MM/dd HH:mm:ss");
+            // doDateTo. The last argument is 1 here, where the list queries pass 0.
+            doDateTo = DateTime.Now.ToLocalTime().ToString("yyyy/MM/dd HH:mm:ss");
 
             DataTable dataTable = dbMng.getHlcTrxList(  dispActTypeCode, 
                                                         dispActSubCode, 
                                                         dispHlctrxTypeCode, 
                                                         dispHlctrxSubCode, 
                                                         dispPrgMode,
-                                                        dispFileFlg, 
+                                                        dispLvl, 
                                                         seatchStr, 
-                                                        toDt_From, 
-                                                        toDt_To, 
-                                                        stDt_From, 
-                                                        stDt_To, 
-                                                        simpleDate, 
+                                                        parentId, 
+                                                        planDateFrom, 
+                                                        planDateTo, 
+                                                        doDateFrom, 
+                                                        doDateTo, 
                                                         selectHlcId,
                                                         1);
 
@@ -515,14 +512,14 @@ namespace StepBird {
             int dispHlctrxSubCode = HlcConst.HLC_SUB_TYPE_CODE_ALL;
 
             int dispPrgMode = HlcConst.PRG_STS_CD_DO;
-            int dispFileFlg = 1;
+            int dispLvl = 1;
 
             String seatchStr = this.textBoxSeatchStr.Text;
-            string toDt_From = "";
-            string toDt_To = "";
-            string stDt_From = "";
-            string stDt_To = "";
-            string simpleDate = "";
+            string parentId = "";
+            string planDateFrom = "";
+            string planDateTo = "";
+            string doDateFrom = "";
+            string doDateTo = "";
 
             int selectHlcId = HlcConst.HLC_ID_LINK_ALL;
 
@@ -551,13 +548,13 @@ namespace StepBird {
                                                         dispHlctrxTypeCode, 
                                                         dispHlctrxSubCode, 
                                                         dispPrgMode, 
-                                                        dispFileFlg,
+                                                        dispLvl,
                                                         seatchStr, 
-                                                        toDt_From, 
-                                                        toDt_To, 
-                                                        stDt_From, 
-                                                        stDt_To, 
-                                                        simpleDate, 
+                                                        parentId, 
+                                                        planDateFrom, 
+                                                        planDateTo, 
+                                                        doDateFrom, 
+                                                        doDateTo, 
                                                         selectHlcId,
                                                         0);
 
@@ -691,8 +688,7 @@ namespace StepBird {
         private void buttonSetting_Click(object sender, EventArgs e) {
             // The offset is relative to the button, which is anchored at the top right, so the
             // menu opens below it and shifted left.
-            Point point = new Point(-120, 50);
-            this.contextMenuStripSetting.Show(this.buttonSetting, point);
+            this.contextMenuStripSetting.Show(this.buttonSetting, new Point(-120, 50));
         }
 
         /// <summary>
@@ -828,7 +824,7 @@ namespace StepBird {
             this.openFormSchdule(false);
             // Reset to one minute after every tick, so a value from setTImerInterval lasts only
             // until the next tick.
-            this.timerSchdule.Interval = 60000;
+            this.timerSchdule.Interval = HlcConst.SCHDULE_TIMER_DEFUALT;
         }
 
         /// <summary>

@@ -71,9 +71,7 @@ public class FormMainMemo : Form
         // If updateHlcTrx throws, the parent box and label are not updated.
         parentTextBox.Text = hlcTrxVO.ACT_COMMENT;
 
-        DateTime now = DateTime.Now;
-
-        labelInfo.Text = "update : " + now.ToString("yyyy-MM-dd HH:mm:ss"); ;
+        labelInfo.Text = "update : " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"); ;
     }
 
 

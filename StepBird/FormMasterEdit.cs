@@ -98,7 +98,7 @@ namespace StepBird {
             dirTreeMng = new DirTreeMng(treeViewTgtDir, dbMng);
 
             //タスクの同期表示
-            setHlcTrxVOToForm();
+            setHlcMainVOToForm();
         }
 
         /// <summary>
@@ -491,7 +491,7 @@ namespace StepBird {
         /// <summary>
         /// データベース→フォームにマスタ入力値を反映させる
         /// </summary>        
-        private void setHlcTrxVOToForm() {
+        private void setHlcMainVOToForm() {
 
             //スケジュール欄は非表示
             labelCycleDate.Visible = false;
@@ -616,18 +616,18 @@ namespace StepBird {
         private void doSearchLinkList() {
             int hlcTypeCode = HlcConst.HLC_TYPE_CODE_ALL;
             int hlcSubTypeCode = HlcConst.HLC_SUB_TYPE_CODE_ALL;
-            string cycle = "";
-            string cyclePer = "";
-            int termMode = 1;
+            string id = "";
+            string word = "";
+            int lvl = 1;
             int linkId = hlcMainVO.ID;
             this.dataGridViewMap.DataSource =
                 dbMng.getHlcList(
                     hlcTypeCode,
                     hlcSubTypeCode,
-                    termMode,
+                    lvl,
                     linkId,
-                    cyclePer,
-                    cycle);
+                    word,
+                    id);
         }
 
         /// <summary>
@@ -953,13 +953,12 @@ namespace StepBird {
 
                 string title = hlcMainVO.TITLE;
 
-                string masterTitle = hlcMainVO.COMMENT;
                 string masterComment = hlcMainVO.COMMENT;
-                string masterToTrxComment = HlcCommon.getMasterToTrxComment(masterTitle);
+                string masterToTrxComment = HlcCommon.getMasterToTrxComment(hlcMainVO.COMMENT);
 
                 // Each key of the dictionary built from the master comment is replaced by its
                 // value in the new title and comment. An empty comment skips the replacement.
-                Dictionary<string, string> tempDic = HlcCommon.getTempDic(masterComment.ToString(), false, true);
+                Dictionary<string, string> tempDic = HlcCommon.getTempDic(masterComment, false, true);
                 //IDタグだけ置き換え
                 if (masterComment.Length > 0) {
                     foreach (KeyValuePair<string, string> keyValue in tempDic) {
@@ -1112,13 +1111,13 @@ namespace StepBird {
         private void buttonDelete_Click(object sender, EventArgs e) {
             // Deletion is refused while any task refers to this master, completed ones included,
             // because the status filter below is PRG_STS_CD_ALL.
-            string mianId = hlcMainVO.ID.ToString();
+            string mainId = hlcMainVO.ID.ToString();
             //子タスクの検索
             DataTable dt 
                 = dbMng.getHlcTrxList(
                     HlcConst.ACT_TYPE_CODE_ALL, HlcConst.ACT_SUB_TYPE_CODE_ALL, HlcConst.HLC_TYPE_CODE_TASK, HlcConst.HLC_SUB_TYPE_CODE_ALL
                     , HlcConst.PRG_STS_CD_ALL , 1                                     //日
-                    , "", mianId                                            //フィルターなし、目標あり
+                    , "", mainId                                            //フィルターなし、目標あり
                     , "", "", "", ""                                        //日付指定なし
                     , HlcConst.HLC_ID_LINK_ALL, 0);
 
@@ -1201,7 +1200,7 @@ namespace StepBird {
 
         private void comboBoxHeadlineDispLevel_SelectedIndexChanged(object sender, EventArgs e) {
             // The constructor's SelectedIndex = 1 fires this handler before isFirstDisplayed is
-            // set, so the initial selection does not render. setHlcTrxVOToForm renders once
+            // set, so the initial selection does not render. setHlcMainVOToForm renders once
             // itself. Index 1 is level "2".
             if (isFirstDisplayed){
                 //マークダウンを現在のコメントで更新

@@ -151,22 +151,21 @@ namespace StepBird
         {
             // Zero, empty strings and the ALL codes widen the query. It fetches open tasks of
             // every subtype, with the current local time as the reference time.
-            int day = 0;
-            int monde = 0;
+            int actTypeCode = HlcConst.ACT_TYPE_CODE_ALL;
+            int actSubTypeCode = HlcConst.ACT_SUB_TYPE_CODE_ALL;
             int hlcTypeCode = HlcConst.HLC_TYPE_CODE_TASK;
             int hlcSubTypeCode = HlcConst.HLC_SUB_TYPE_CODE_ALL;
             int prgStsCode = HlcConst.PRG_STS_CD_DO;
-            int sort = 1;
-            string strtDtmStr = "";
-            string timeStr = "";
-            string endDtmStr = "";
-            string planDtm = "";
-            string limitDtm = "";
-            string actDtmStr = "";
+            int lvl = 1;
+            string word = "";
+            string id = "";
+            string planDateFrom = "";
+            string planDateTo = "";
+            string doDateFrom = "";
+            string doDateTo = "";
             int hlcIdLink = HlcConst.HLC_ID_LINK_ALL;
-            DateTime now = DateTime.Now.ToLocalTime();
-            actDtmStr = now.ToString("yyyy/MM/dd HH:mm:ss");
-            this.dataGridViewMap.DataSource = dbMng.getHlcTrxList(day, monde, hlcTypeCode, hlcSubTypeCode, prgStsCode, sort, strtDtmStr, timeStr, endDtmStr, planDtm, limitDtm, actDtmStr, hlcIdLink, 1);
+            doDateTo = DateTime.Now.ToLocalTime().ToString("yyyy/MM/dd HH:mm:ss");
+            this.dataGridViewMap.DataSource = dbMng.getHlcTrxList(actTypeCode, actSubTypeCode, hlcTypeCode, hlcSubTypeCode, prgStsCode, lvl, word, id, planDateFrom, planDateTo, doDateFrom, doDateTo, hlcIdLink, 1);
         }
 
         private void buttonClose_Click_1(object sender, EventArgs e)
@@ -178,12 +177,12 @@ namespace StepBird
         {
             // Without a selected entry, the one-minute fallback is kept. Index 3 gives 1000*60*60
             // = 3,600,000 ms (one hour), and index 4 gives 10,800,000 ms (three hours).
-            int ms = 60000;
-            if (this.comboBoxSnz.SelectedIndex == 0) ms = 1000 * 60 * 5;
-            if (this.comboBoxSnz.SelectedIndex == 1) ms = 1000 * 60 * 10;
-            if (this.comboBoxSnz.SelectedIndex == 2) ms = 1000 * 60 * 30;
-            if (this.comboBoxSnz.SelectedIndex == 3) ms = 1000 * 60 * 60;
-            if (this.comboBoxSnz.SelectedIndex == 4) ms = 1000 * 60 * 60 * 3;
+            int ms = HlcConst.SCHDULE_TIMER_DEFUALT;
+            if (this.comboBoxSnz.SelectedIndex == 0) ms = HlcConst.SCHDULE_TIMER_5MIN;
+            if (this.comboBoxSnz.SelectedIndex == 1) ms = HlcConst.SCHDULE_TIMER_10MIN;
+            if (this.comboBoxSnz.SelectedIndex == 2) ms = HlcConst.SCHDULE_TIMER_30MIN;
+            if (this.comboBoxSnz.SelectedIndex == 3) ms = HlcConst.SCHDULE_TIMER_1HURE;
+            if (this.comboBoxSnz.SelectedIndex == 4) ms = HlcConst.SCHDULE_TIMER_3HURE;
 
             // The interval is handed to the list form before this window is disposed; the reminder
             // then closes either way.
