@@ -39,7 +39,7 @@ namespace StepBird
                 dbMng.getHlcLink(true, HlcConst.HLC_SUB_TYPE_CODE_ALL),
                 this.comboBoxMasterSearchLink, "ID", "TITLE", "");
             HlcCommon.setDsToListBox(
-                dbMng.getHlcTrxLink(true, 0),
+                dbMng.getHlcTrxLink(true, HlcConst.HLC_SUB_TYPE_CODE_ALL),
                 this.comboBoxTrxLink, "ID", "TITLE", "");
             // This runs after both combo boxes are filled, so the first search can use the link
             // selection.
@@ -122,8 +122,7 @@ namespace StepBird
             hlcMainVO.TITLE = "新規マスタ";
             hlcMainVO.TAG = "";
             // クリップボードの貼り付け
-            string pasteTxt = Clipboard.GetText();
-            hlcMainVO.COMMENT = pasteTxt;
+            hlcMainVO.COMMENT = Clipboard.GetText();
             dbMng.insertHlcMain(hlcMainVO);
             int masterId = dbMng.getLatestTableTrx("HLC_MAIN");
             if (this.formMasterEdit == null || this.formMasterEdit.IsDisposed)
@@ -157,9 +156,9 @@ namespace StepBird
         {
             int hlcTypeCode = HlcConst.HLC_TYPE_CODE_TASK;
             int hlcSubTypeCode = HlcConst.HLC_SUB_TYPE_CODE_ALL;
-            string notDoneDt = "";
+            string id = "";
             string serchStr = this.textBoxSeatchStr.Text;
-            int cycleDt = 1;
+            int lvl = 1;
             int linkId = HlcConst.HLC_ID_LINK_ALL;
             if (this.comboBoxMasterSearchLink.SelectedValue != null)
             {
@@ -168,7 +167,7 @@ namespace StepBird
             // Rebinding rebuilds the rows, so check marks in the unbound first column are lost
             // whenever the search reruns. That includes each keystroke in the search box and each
             // submit from an editor.
-            dataGridViewMap.DataSource = this.dbMng.getHlcList(hlcTypeCode, hlcSubTypeCode, cycleDt, linkId, serchStr, notDoneDt);
+            dataGridViewMap.DataSource = this.dbMng.getHlcList(hlcTypeCode, hlcSubTypeCode, lvl, linkId, serchStr, id);
         }
 
         private void TextBoxSeatchStr_TextChanged(object sender, EventArgs e)
@@ -261,22 +260,22 @@ namespace StepBird
         /// <param name="e"></param>
         private void ButtonAddTrx_Click(object sender, EventArgs e)
         {
-            // isEmpty ends true as soon as one row's check cell is true. Cells never toggled hold
+            // isChecked ends true as soon as one row's check cell is true. Cells never toggled hold
             // null and are skipped.
-            bool isEmpty = false;
-            foreach (DataGridViewRow dir in dataGridViewMap.Rows)
+            bool isChecked = false;
+            foreach (DataGridViewRow row in dataGridViewMap.Rows)
             {
-                if (dir.Cells[0].Value != null)
+                if (row.Cells[0].Value != null)
                 {
-                    isEmpty = (bool)dir.Cells[0].Value;
-                    if (isEmpty)
+                    isChecked = (bool)row.Cells[0].Value;
+                    if (isChecked)
                     {
                         break;
                     }
                 }
             }
 
-            if (!isEmpty)
+            if (!isChecked)
             {
                 MessageBox.Show("追加タスクを１つ以上選択してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
@@ -348,7 +347,7 @@ namespace StepBird
         {
             string title = "";
             string addComment = "";
-            int lvl = 0;
+            int cycleDays = 0;
             string doDate = "";
             string cycleDate = "";
             int hlcMainId = 0;
@@ -372,12 +371,12 @@ namespace StepBird
             }
 
 
-            foreach (DataGridViewRow dir in dataGridViewMap.Rows)
+            foreach (DataGridViewRow row in dataGridViewMap.Rows)
             {
-                if (dir.Cells[0].Value != null && (bool)dir.Cells[0].Value == true)
+                if (row.Cells[0].Value != null && (bool)row.Cells[0].Value == true)
                 {
-                    title = dir.Cells["TITLE"].Value.ToString();
-                    addComment = dir.Cells["COMMENT"].Value.ToString();
+                    title = row.Cells["TITLE"].Value.ToString();
+                    addComment = row.Cells["COMMENT"].Value.ToString();
                     searchTemplate.AppendLine(title);
                     searchTemplate.AppendLine(addComment);
                 }
@@ -418,13 +417,13 @@ namespace StepBird
             // タスクごとに抜きくんベースに作成
             Dictionary<int, string> titleMap = new Dictionary<int, string>();
             Dictionary<int, string> commentMap = new Dictionary<int, string>();
-            foreach (DataGridViewRow dir in dataGridViewMap.Rows)
+            foreach (DataGridViewRow row in dataGridViewMap.Rows)
             {
-                if (dir.Cells[0].Value != null && (bool)dir.Cells[0].Value == true)
+                if (row.Cells[0].Value != null && (bool)row.Cells[0].Value == true)
                 {
-                    hlcMainId = int.Parse(dir.Cells["ID"].Value.ToString());
-                    title = dir.Cells["TITLE"].Value.ToString();
-                    addComment = dir.Cells["COMMENT"].Value.ToString();
+                    hlcMainId = int.Parse(row.Cells["ID"].Value.ToString());
+                    title = row.Cells["TITLE"].Value.ToString();
+                    addComment = row.Cells["COMMENT"].Value.ToString();
 
                     // The same key=value rewrite as for the parent, applied to both the title and
                     // the comment of each checked row.
@@ -506,15 +505,15 @@ namespace StepBird
             }
 
 
-            foreach (DataGridViewRow dir in dataGridViewMap.Rows)
+            foreach (DataGridViewRow row in dataGridViewMap.Rows)
             {
                 title = "";
                 addComment = "";
                 cycleDate = "";
-                if (dir.Cells[0].Value != null && (bool)dir.Cells[0].Value == true)
+                if (row.Cells[0].Value != null && (bool)row.Cells[0].Value == true)
                 {
-                    hlcMainId = int.Parse(dir.Cells["ID"].Value.ToString());
-                    lvl = int.Parse(dir.Cells["CYCLE_DT"].Value.ToString());
+                    hlcMainId = int.Parse(row.Cells["ID"].Value.ToString());
+                    cycleDays = int.Parse(row.Cells["CYCLE_DT"].Value.ToString());
 
                     if (commentMap.ContainsKey(hlcMainId))
                     {
@@ -542,12 +541,11 @@ namespace StepBird
                             // gives a date three days after the start, and 0 or less leaves
                             // the task without one. DateTime.Parse follows the current culture and
                             // throws FormatException on text it cannot read.
-                            lvl = int.Parse(dir.Cells["CYCLE_DT"].Value.ToString());
-                            if (!string.IsNullOrEmpty(doDate) && lvl > 0)
+                            cycleDays = int.Parse(row.Cells["CYCLE_DT"].Value.ToString());
+                            if (!string.IsNullOrEmpty(doDate) && cycleDays > 0)
                             {
                                 DateTime dt = DateTime.Parse(doDate);
-                                DateTime inP = dt.AddDays(lvl);
-                                cycleDate = inP.ToString();
+                                cycleDate = dt.AddDays(cycleDays).ToString();
                             }
                         }
 

@@ -190,9 +190,9 @@ namespace StepBird
             sb.AppendLine(hlcMainLink.COMMENT);
 
             // ファイル毎作業ID(DIR_ID == 作業ID + 10000)
-            if (dirID > 10000)
+            if (dirID > HlcConst.DIR_ID_TRX_ADD)
             {
-                int childId = dirID - 10000;
+                int childId = dirID - HlcConst.DIR_ID_TRX_ADD;
                 HlcTrxVO hlcTrx = dbMng.getHlcTrx(childId);
                 HlcMainVO hlcMain = dbMng.getHlcMain(hlcTrx.PARENT_ID);
 
@@ -218,8 +218,7 @@ namespace StepBird
             // ファイル全体の作業ID
             else
             {
-                int mainId = dirID;
-                HlcMainVO hlcMain = dbMng.getHlcMain(mainId);
+                HlcMainVO hlcMain = dbMng.getHlcMain(dirID);
 
                 //  作業IDリンク
                 foreach (HlcMainVO vo in dbMng.getLinkHlcMainVOList(hlcMain.ID))

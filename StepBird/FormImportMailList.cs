@@ -101,22 +101,22 @@ namespace StepBird
 
         public void getTargetTrxList()
         {
-            int empCode = 0;
-            int rolCode = 0;
+            int actTypeCode = HlcConst.ACT_TYPE_CODE_ALL;
+            int actSubTypeCode = HlcConst.ACT_SUB_TYPE_CODE_ALL;
             int hlcTypeCode = HlcConst.HLC_TYPE_CODE_TASK;
-            int hlcIdLink = 0;
+            int hlcSubTypeCode = HlcConst.HLC_SUB_TYPE_CODE_ALL;
             int prgStsCode = HlcConst.PRG_STS_CD_DO;
-            int autoLink = 1;
-            string infomationNo = HlcConst.TARGET_MAIL_MSG;
-            string updateDateF = "";
-            string updateDateT = "";
+            int lvl = 1;
+            string searchWord = HlcConst.TARGET_MAIL_MSG;
+            string doDateFrom = "";
+            string doDateTo = "";
             string dateF = "";
             string dateT = "";
-            string workGenba = "";
-            int typeCode = 0;
+            string parentId = "";
+            int linkCd = HlcConst.HLC_ID_NOT_LINK_ONLY;
             this.isSearching = true;
-            DataTable dt = this.dbMng.getHlcTrxList(empCode,rolCode,hlcTypeCode,hlcIdLink,prgStsCode, autoLink, infomationNo,
-                workGenba,  dateF , dateT,  updateDateF,  updateDateT, typeCode,0);
+            DataTable dt = this.dbMng.getHlcTrxList(actTypeCode,actSubTypeCode,hlcTypeCode,hlcSubTypeCode,prgStsCode, lvl, searchWord,
+                parentId,  dateF , dateT,  doDateFrom,  doDateTo, linkCd,0);
             mailInfoTrxList.Clear();
             foreach (DataRow row in dt.Rows)
             {
@@ -137,14 +137,14 @@ namespace StepBird
             this.dispMessage("メール読み込み中");
             int code = HlcConst.HLC_TYPE_CODE_ALL;
             int subCode = HlcConst.HLC_SUB_TYPE_CODE_ALL;
-            string updateDate = "";
-            string infomationNo = HlcConst.TARGET_MAIL_MSG;
-            int autoLink = 1;
-            int unlimitedLink = HlcConst.HLC_ID_LINK_ALL;
+            string id = "";
+            string searchWord = HlcConst.TARGET_MAIL_MSG;
+            int lvl = 1;
+            int linkCd = HlcConst.HLC_ID_LINK_ALL;
 
             this.isSearching = true;
-            DataTable dt = this.dbMng.getHlcList(code, subCode, autoLink, unlimitedLink,
-                infomationNo, updateDate);
+            DataTable dt = this.dbMng.getHlcList(code, subCode, lvl, linkCd,
+                searchWord, id);
             //マスターのメールIDが入っている部分を切り出してリストにする
             mailInfoMasterList.Clear();
             foreach (DataRow row in dt.Rows)
@@ -181,7 +181,7 @@ namespace StepBird
                 }
                 //件名にマスターのメールIDが含まれていれば、そのタスクIDを設定する
                 string match_id = "";
-                string math_title = "";
+                string match_title = "";
                 // There is no break, so when several masters match, the last one enumerated wins.
                 // A master whose value is empty matches every subject.
                 foreach (string key in mailInfoMasterList.Keys)
@@ -189,7 +189,7 @@ namespace StepBird
                     string mailID = mailInfoMasterList[key];
                     if(subject.Contains(mailID)){
                         match_id = key;
-                        math_title = mailID;
+                        match_title = mailID;
                     }
                 }
                 // Unmatched mails are dropped only while the checkbox is ticked.
@@ -201,7 +201,7 @@ namespace StepBird
                 dataGridViewMap.Rows.Add();
                 int index = dataGridViewMap.RowCount - 1;
                 dataGridViewMap.Rows[index].Cells["TaskID"].Value = match_id;
-                dataGridViewMap.Rows[index].Cells["TaskTitle"].Value = math_title;
+                dataGridViewMap.Rows[index].Cells["TaskTitle"].Value = match_title;
                 // submit reads this cell back as the key into mailInfoDicList, so it must hold the
                 // same value as that dictionary's key.
                 dataGridViewMap.Rows[index].Cells["MailID"].Value = dicRow["EntryID"];
@@ -309,8 +309,7 @@ namespace StepBird
                             }
                             this.dbMng.insertHlcTrx(hlcTrxVO);
                             //取り込んだDBのIDを取得
-                            int ID = this.dbMng.getLatestTableTrx("HLC_TRX");
-                            hlcTrxVO.ID = ID;
+                            hlcTrxVO.ID = this.dbMng.getLatestTableTrx("HLC_TRX");
                             //編集画面を開く
                             this.formFusenEdit = new FormTrxEdit(this, this.dbMng, hlcTrxVO);
                             this.formFusenEdit.Visible = true;

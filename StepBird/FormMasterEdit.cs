@@ -293,8 +293,6 @@ namespace StepBird {
 
             string strFilter = textBoxSeatchStr.Text;
 
-            string targetDate = "";
-
             string dateMonthFrom = "";
             string dateMonthTo = "";
 

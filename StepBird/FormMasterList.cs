@@ -106,10 +106,9 @@ namespace StepBird
             hlcTrxVO.TAG = "";
 
             // クリップボードからタスクを作る
-            string clip = Clipboard.GetText();
             // With no text on the clipboard, GetText returns an empty string and the comment is
             // saved empty.
-            hlcTrxVO.COMMENT = clip;
+            hlcTrxVO.COMMENT = Clipboard.GetText();
 
             // 編集画面に渡す
             if (formMasterEdit == null || formMasterEdit.IsDisposed)

@@ -34,7 +34,7 @@ namespace StepBird
 
 
             // リンク
-            HlcCommon.setDsToListBox(dbMng.getHlcTrxLink(false, 0), comboBoxTrxLink, "ID", "TITLE", "");
+            HlcCommon.setDsToListBox(dbMng.getHlcTrxLink(false, HlcConst.HLC_SUB_TYPE_CODE_ALL), comboBoxTrxLink, "ID", "TITLE", "");
             
 
         }
@@ -91,8 +91,7 @@ namespace StepBird
             hlcTrxVO.LVL = 3;
             hlcTrxVO.TITLE = "新規タスク";
 
-            string clipboardText = Clipboard.GetText();
-            hlcTrxVO.ACT_COMMENT = clipboardText;
+            hlcTrxVO.ACT_COMMENT = Clipboard.GetText();
 
             // Only one detail window is kept per list. A disposed one is replaced and an open one
             // is focused, and then no task is stored.
@@ -231,16 +230,16 @@ namespace StepBird
                 PrgStrCode = HlcConst.PRG_STS_CD_DO;
             }
 
-            int IsArchive = 3;
+            int Lvl = 3;
 
             String SearchStr = textBoxSeatchStr.Text;
 
-            String FromDate = "";
-            String ToDate = "";
-            String FromMemberDate = "";
-            String ToMemberDate = "";
+            String ParentId = "";
+            String PlanDateFrom = "";
+            String PlanDateTo = "";
+            String DoDateFrom = "";
 
-            String UserTitle = "";
+            String DoDateTo = "";
 
             int targetLinkId = HlcConst.HLC_ID_LINK_ALL;
             // With no link selected, tasks of every link are fetched. The selected value must
@@ -255,8 +254,8 @@ namespace StepBird
             // set.
             this.isSearching = true;
 
-            DataTable map = dbMng.getHlcTrxList(ActTypeCode, ActSubTypeCode, HlcTypeCode, HlcSubTypeCode, PrgStrCode, IsArchive, SearchStr,
-                                                FromDate, ToDate, FromMemberDate, ToMemberDate, UserTitle, targetLinkId, 0);
+            DataTable map = dbMng.getHlcTrxList(ActTypeCode, ActSubTypeCode, HlcTypeCode, HlcSubTypeCode, PrgStrCode, Lvl, SearchStr,
+                                                ParentId, PlanDateFrom, PlanDateTo, DoDateFrom, DoDateTo, targetLinkId, 0);
             dataGridViewMap.Rows.Clear();
 
             // コード名
@@ -405,12 +404,12 @@ namespace StepBird
                     // on that name being "PATH".
                     if ("PATH".Equals(type))
                     {
-                        String sitmpleTaskPath = dataGridViewMap.Rows[select].Cells["SIMPLE_TASK_CONTENT_PATH"].Value.ToString();
+                        String simpleTaskPath = dataGridViewMap.Rows[select].Cells["SIMPLE_TASK_CONTENT_PATH"].Value.ToString();
 
                         try
                         {
                             // Any failure to start the path is ignored, and no message is shown.
-                            DirMng.startProcess(sitmpleTaskPath);
+                            DirMng.startProcess(simpleTaskPath);
                         }
                         catch (Exception)
                         {

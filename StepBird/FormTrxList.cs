@@ -28,7 +28,7 @@ namespace StepBird
             HlcCommon.setNumericUpDownEdit(numericUpDownId);
             setNameToResouces();
             this.dbMng = dbMng;
-            HlcCommon.setDsToListBox(dbMng.getHlcTrxLink(false, 0), comboBoxTrxLink, "ID", "TITLE", "");
+            HlcCommon.setDsToListBox(dbMng.getHlcTrxLink(false, HlcConst.HLC_SUB_TYPE_CODE_ALL), comboBoxTrxLink, "ID", "TITLE", "");
             HlcCommon.setDsToListBox(dbMng.getHlcType(false), comboBoxSearchHlcType, "HLC_TYPE_CODE", "HLC_TYPE_NM", "");
             // Default selections are set after the lists are filled, so that index 0 exists.
             comboBoxLvlSearch.SelectedIndex = 0;
@@ -197,16 +197,16 @@ namespace StepBird
             string titleStr = textBoxSeatchStr.Text;
             // The level filter uses the selected index. The items are "0" to "5" in order, so the
             // index equals the shown level.
-            int lvlStr = comboBoxLvlSearch.SelectedIndex;
+            int lvl = comboBoxLvlSearch.SelectedIndex;
             // Zero means no ID filter. A value of 42 is passed as the string "42".
             if (numericUpDownId.Value > 0.0M)
             {
                 id = numericUpDownId.Value.ToString();
             }
-            string scmTagStr = "";
-            string historyBgnDt = "";
-            string historyEndDt = "";
-            string historyStr = "";
+            string planDateFrom = "";
+            string planDateTo = "";
+            string doDateFrom = "";
+            string doDateTo = "";
             int hlcIdLink = HlcConst.HLC_ID_LINK_ALL;
             if (comboBoxTrxLink.SelectedValue != null)
             {
@@ -216,7 +216,7 @@ namespace StepBird
             // Setting DataSource can raise grid and selection events. While this flag is set, the
             // guarded handlers skip, so they do not start a nested search or open an editor.
             this.isSearching = true;
-            dataGridViewMap.DataSource = this.dbMng.getHlcTrxList(actType, actSubType, hlcType, hlcSubType, prgStsCode, lvlStr, titleStr, id, scmTagStr, historyBgnDt, historyEndDt, historyStr, hlcIdLink, 0);
+            dataGridViewMap.DataSource = this.dbMng.getHlcTrxList(actType, actSubType, hlcType, hlcSubType, prgStsCode, lvl, titleStr, id, planDateFrom, planDateTo, doDateFrom, doDateTo, hlcIdLink, 0);
             this.isSearching = false;
         }
 

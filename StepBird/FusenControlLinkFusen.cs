@@ -51,8 +51,7 @@ namespace StepBird
                 }
                 // Clipboard.GetText returns an empty string when the clipboard holds no text, and
                 // the comment is then empty.
-                string s = Clipboard.GetText();
-                hlcTrxVO.ACT_COMMENT = s;                    // コメント
+                hlcTrxVO.ACT_COMMENT = Clipboard.GetText();                    // コメント
                 // 付箋情報のインサート
                 dbMng.insertHlcTrx(hlcTrxVO);
 
@@ -88,34 +87,32 @@ namespace StepBird
         {
             fusenControlFusenList.Clear();
 
-            int dt_from_year = 0;
-            int dt_from_day = 0;
+            int act_type_code = HlcConst.ACT_TYPE_CODE_ALL;
+            int act_sub_type_code = HlcConst.ACT_SUB_TYPE_CODE_ALL;
             int hlc_type_code = HlcConst.HLC_TYPE_CODE_TASK;                 // 全てはアクトの「定型文MEMO」以外
-            int _open_task_flag = 0;                  // オープンタスクのみ取得する
+            int hlc_sub_type_code = HlcConst.HLC_SUB_TYPE_CODE_ALL;                  // オープンタスクのみ取得する
             int prg_sts_code = HlcConst.PRG_STS_CD_NOT_COMPLETE;                          // 全部
-            int delete_trx_disp = 1;
+            int lvl = 1;
             string searchWord = searchword;
-            string user = "";
-            string dep = "";
-            string startFromDt = "";
+            string parentId = "";
+            string planDateFrom = "";
+            string planDateTo = "";
             // The start filter is the current local time as a string only when isDispTaskStartDate
             // is on, and otherwise it stays empty.
             if (HlcCommon.configVO.isDispTaskStartDate)
             {
-                DateTime dt = DateTime.Now.ToLocalTime();
-                startFromDt = dt.ToString("yyyy/MM/dd HH:mm:ss");
+                planDateTo = DateTime.Now.ToLocalTime().ToString("yyyy/MM/dd HH:mm:ss");
             }
 
-            string finishFromDate = "";
-            string finishToDate = "";
-            string userStrGrp = "";
+            string doDateFrom = "";
+            string doDateTo = "";
 
 
             this.isSearching = true;
 
-            System.Data.DataTable dataTable = dbMng.getHlcTrxList(dt_from_year, dt_from_day, hlc_type_code, _open_task_flag,
-            prg_sts_code, delete_trx_disp, searchWord, user, dep,
-            startFromDt, finishFromDate, finishToDate, linkCd, 1);
+            System.Data.DataTable dataTable = dbMng.getHlcTrxList(act_type_code, act_sub_type_code, hlc_type_code, hlc_sub_type_code,
+            prg_sts_code, lvl, searchWord, parentId, planDateFrom,
+            planDateTo, doDateFrom, doDateTo, linkCd, 1);
 
             // Binding raises DataBindingComplete, which colors the level cells.
             dataGridViewMap.DataSource = dataTable;
@@ -251,7 +248,6 @@ namespace StepBird
         //付箋情報を更新
         private void updateFusenInfo()
         {
-            DateTime currentDt = DateTime.Now.ToLocalTime();
             formFusenList.dispMessage("更新テキスト保存");
             hlcTrxVO.TITLE = this.textBoxTitle.Text;
             dbMng.updateHlcTrx(hlcTrxVO);
@@ -381,10 +377,10 @@ namespace StepBird
 
         private void DataGridViewMap_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            opneEditWindow();
+            openEditWindow();
         }
 
-        private void opneEditWindow()
+        private void openEditWindow()
         {
             // MultiSelect is off, so at most one row is selected.
             if (dataGridViewMap.SelectedRows.Count > 0) // SelectedRowsで選択状態の行の合計数をチェックする
@@ -448,8 +444,7 @@ namespace StepBird
             hlcTrxVOAdd.ACT_SUB_TYPE_CODE = HlcConst.ACT_SUB_TYPE_CODE_TASK_PIN;// アクト種別サブコード
             hlcTrxVOAdd.LVL = 3;                                    // 緊急度
             hlcTrxVOAdd.TITLE = "新規タスク";              // タイトル
-            string s = Clipboard.GetText();
-            hlcTrxVOAdd.ACT_COMMENT = s;                    // コメント
+            hlcTrxVOAdd.ACT_COMMENT = Clipboard.GetText();                    // コメント
             // 付箋情報のインサート
             dbMng.insertHlcTrx(hlcTrxVOAdd);
 
@@ -474,10 +469,10 @@ namespace StepBird
             // KeyData equals Keys.Return only for Enter without modifiers.
             if (e.KeyData == Keys.Return)
             {
-                opneEditWindow();
+                openEditWindow();
             }else if (e.Control && e.KeyCode == Keys.E)
             {
-                opneEditWindow();
+                openEditWindow();
             }else if (e.Control && e.KeyCode == Keys.A)
             {
                 // The handler ignores its arguments, so nulls are passed.
