@@ -952,7 +952,7 @@ namespace StepBird {
                 string title = hlcMainVO.TITLE;
 
                 string masterComment = hlcMainVO.COMMENT;
-                string masterToTrxComment = HlcCommon.getMasterToTrxComment(hlcMainVO.COMMENT);
+                string masterToTrxComment = HlcCommon.getMasterToTrxComment(masterComment);
 
                 // Each key of the dictionary built from the master comment is replaced by its
                 // value in the new title and comment. An empty comment skips the replacement.

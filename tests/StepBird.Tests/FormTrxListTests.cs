@@ -15,7 +15,7 @@ namespace StepBird.Tests
             int group = insertTask(HlcConst.HLC_TYPE_CODE_LINK, "group", "", "");
             int child = insertTask(HlcConst.HLC_TYPE_CODE_TASK, "say \"hi\"", "", "");
             dbMng.insertTrxLink(child.ToString(), group.ToString());
-            dbMng.insertHlcTrxLog(new HlcTrxLogVO { TYPE_CODE = 1, ID = child, UPDATE_DATE = DateTime.Now.ToString("yyyyMMdd"), ACT_COMMENT = "memo", DO_SUM_TIME = 5 });
+            dbMng.insertHlcTrxLog(new HlcTrxLogVO { TYPE_CODE = HlcConst.HLC_TRX_LOG_TYPE_CODE_TRX, ID = child, UPDATE_DATE = DateTime.Now.ToString("yyyyMMdd"), ACT_COMMENT = "memo", DO_SUM_TIME = 5 });
             using (FormTrxList form = new FormTrxList(dbMng))
             using (answer(DialogResult.OK))
             {

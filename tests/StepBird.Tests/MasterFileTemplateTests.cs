@@ -11,8 +11,8 @@ namespace StepBird.Tests
         [Fact]
         public void FileListFiltersAtOnce()
         {
-            insertFile(0, "a.txt", 4, 3);
-            insertFile(5, "b.url", 2, 6);
+            insertFile(0, "a.txt", HlcConst.DIR_TYPE_CODE_MARK_FILE, HlcConst.FILE_TYPE_CODE_TXT);
+            insertFile(5, "b.url", HlcConst.DIR_TYPE_CODE_DIR_FILE, HlcConst.FILE_TYPE_CODE_URL);
             using (FormFileInfoList form = new FormFileInfoList(dbMng))
             {
                 DataGridView grid = field<DataGridView>(form, "dataGridViewMap");
@@ -30,8 +30,8 @@ namespace StepBird.Tests
         public void MasterTreeFilterNarrowsTheTree()
         {
             int id = insertMaster(HlcConst.HLC_TYPE_CODE_TASK, "master");
-            insertFile(id, "alpha.txt", 4, 3);
-            insertFile(id, "beta.txt", 4, 3);
+            insertFile(id, "alpha.txt", HlcConst.DIR_TYPE_CODE_MARK_FILE, HlcConst.FILE_TYPE_CODE_TXT);
+            insertFile(id, "beta.txt", HlcConst.DIR_TYPE_CODE_MARK_FILE, HlcConst.FILE_TYPE_CODE_TXT);
             using (FormMasterEdit form = new FormMasterEdit(null, dbMng, dbMng.getHlcMain(id)))
             {
                 TreeView tree = field<TreeView>(form, "treeViewTgtDir");

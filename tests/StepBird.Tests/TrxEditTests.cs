@@ -71,7 +71,7 @@ namespace StepBird.Tests
                 invoke(form, "FormTrxEdit_Activated", form, EventArgs.Empty);
                 setField(form, "formActiveStartTime", DateTime.Now.AddMinutes(-90));
                 invoke(form, "FormTrxEdit_Deactivate", form, EventArgs.Empty);
-                HlcTrxLogVO log = dbMng.getHlcTrxLog(1, form.GetTrxInfo().ID, DateTime.Now.ToString("yyyyMMdd"));
+                HlcTrxLogVO log = dbMng.getHlcTrxLog(HlcConst.HLC_TRX_LOG_TYPE_CODE_TRX, form.GetTrxInfo().ID, DateTime.Now.ToString("yyyyMMdd"));
                 Assert.Equal(91, log.DO_SUM_TIME);
             }
         }
